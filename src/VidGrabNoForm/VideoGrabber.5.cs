@@ -1,0 +1,434 @@
+using System;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+
+namespace VidGrabNoForm
+{
+  public partial class VideoGrabber : MarshalByRefObject, IDisposable
+  {
+    /// <summary>
+    /// Backing events for the public events below. The add and remove accessors change these lists
+    /// and hold no native state of their own.
+    /// </summary>
+    private event OnCreatePreallocFileCompletedEventHandler OnCreatePreallocFileCompleted_;
+    private event OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress_;
+    private event OnCreatePreallocFileStartedEventHandler OnCreatePreallocFileStarted_;
+    private event EventHandler OnDblClick_;
+    private event OnDeviceArrivalOrRemovalEventHandler OnDeviceArrivalOrRemoval_;
+    private event EventHandler OnDeviceLost_;
+    private event OnDirectNetworkStreamingHostUrlEventHandler OnDirectNetworkStreamingHostUrl_;
+    private event EventHandler OnDiskFull_;
+    private event OnDVCommandCompletedEventHandler OnDVCommandCompleted_;
+    private event OnDVDiscontinuityEventHandler OnDVDiscontinuity_;
+    private event OnEnumerateWindowsEventHandler OnEnumerateWindows_;
+    private event EventHandler OnFirstFrameReceived_;
+    private event OnFrameBitmapEventHandler OnFrameBitmap_;
+    private event OnFrameCaptureCompletedEventHandler OnFrameCaptureCompleted_;
+    private event OnFrameOverlayUsingDCEventHandler OnFrameOverlayUsingDC_;
+    private event OnFrameOverlayUsingDIBEventHandler OnFrameOverlayUsingDIB_;
+    private event OnFrameProgressEventHandler OnFrameProgress_;
+    private event OnFrameProgress2EventHandler OnFrameProgress2_;
+    private event EventHandler OnGraphBuilt_;
+    private event EventHandler OnInactive_;
+    private event EventHandler OnLastCommandCompleted_;
+    private event OnLogEventHandler OnLog_;
+    private event OnMotionDetectedEventHandler OnMotionDetected_;
+    private event OnMotionNotDetectedEventHandler OnMotionNotDetected_;
+    private event OnMouseWheelEventHandler OnMouseWheel_;
+    private event EventHandler OnNoVideoDevices_;
+    private event OnPlayerBufferingDataEventHandler OnPlayerBufferingData_;
+    private event EventHandler OnPlayerEndOfPlaylist_;
+    private event EventHandler OnPlayerEndOfStream_;
+    private event EventHandler OnPlayerOpened_;
+    private event OnPlayerStateChangedEventHandler OnPlayerStateChanged_;
+    private event OnPlayerUpdateTrackbarPositionEventHandler OnPlayerUpdateTrackbarPosition_;
+    private event EventHandler OnPreviewStarted_;
+    private event OnRawAudioSampleEventHandler OnRawAudioSample_;
+    private event OnRawVideoSampleEventHandler OnRawVideoSample_;
+    private event OnRecordingCompletedEventHandler OnRecordingCompleted_;
+    private event EventHandler OnRecordingPaused_;
+    private event EventHandler OnRecordingReadyToStart_;
+    private event OnRecordingStartedEventHandler OnRecordingStarted_;
+    private event OnReencodingCompletedEventHandler OnReencodingCompleted_;
+    private event OnReencodingProgressEventHandler OnReencodingProgress_;
+    private event OnReencodingStartedEventHandler OnReencodingStarted_;
+    private event EventHandler OnReinitializing_;
+    private event OnResizeVideoEventHandler OnResizeVideo_;
+    private event OnThirdPartyFilterConnectedEventHandler OnThirdPartyFilterConnected_;
+    private event EventHandler OnTVChannelScanCompleted_;
+    private event OnTVChannelScanStartedEventHandler OnTVChannelScanStarted_;
+    private event OnTVChannelSelectedEventHandler OnTVChannelSelected_;
+    private event OnVideoCompressionSettingsEventHandler OnVideoCompressionSettings_;
+    private event EventHandler OnVideoDeviceSelected_;
+    private event OnVideoFromBitmapsNextFrameNeededEventHandler OnVideoFromBitmapsNextFrameNeeded_;
+
+    /// <summary>
+    /// Every public event here follows one pattern. The handler joins a private backing event, and
+    /// one cached delegate is registered with the native engine for m_VideoGrabber.
+    /// </summary>
+    public event EventHandler OnAudioDeviceSelected
+    {
+      add
+      {
+        // The handler is added before the native registration, so a notification that arrives
+        // right after registering already finds it.
+        OnAudioDeviceSelected_ += value;
+        // The delegate is created once and kept in a field. Repeated subscriptions then pass the
+        // same instance, and the field keeps it reachable by the garbage collector while native
+        // code may call it. A delegate held only in a local could be collected while still
+        // registered.
+        if (m_OnAudioDeviceSelectedCb == null)
+          m_OnAudioDeviceSelectedCb = new TOnAudioDeviceSelectedCb(OnAudioDeviceSelectedCb);
+        // Runs on every add, not only the first, and always passes the same cached delegate.
+        _SetOnAudioDeviceSelected(m_VideoGrabber, m_OnAudioDeviceSelectedCb);
+      }
+      remove
+      {
+        // Passing null drops the native registration. The cached delegate stays in its field and
+        // is registered again on the next add.
+        _SetOnAudioDeviceSelected(m_VideoGrabber, null);
+        // If a handler was added twice, removing it takes off one copy. Removing a handler that
+        // was never added leaves the backing event unchanged.
+        OnAudioDeviceSelected_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern, with TOnAudioPeakCb as the delegate type handed to the engine.
+    /// </summary>
+    public event OnAudioPeakEventHandler OnAudioPeak
+    {
+      add
+      {
+        OnAudioPeak_ += value;
+        if (m_OnAudioPeakCb == null)
+          m_OnAudioPeakCb = new TOnAudioPeakCb(OnAudioPeakCb);
+        _SetOnAudioPeak(m_VideoGrabber, m_OnAudioPeakCb);
+      }
+      remove
+      {
+        _SetOnAudioPeak(m_VideoGrabber, null);
+        OnAudioPeak_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern, with the cached TOnAuthenticationNeededCb delegate.
+    /// </summary>
+    public event OnAuthenticationNeededEventHandler OnAuthenticationNeeded
+    {
+      add
+      {
+        OnAuthenticationNeeded_ += value;
+        if (m_OnAuthenticationNeededCb == null)
+          m_OnAuthenticationNeededCb = new TOnAuthenticationNeededCb(OnAuthenticationNeededCb);
+        _SetOnAuthenticationNeeded(m_VideoGrabber, m_OnAuthenticationNeededCb);
+      }
+      remove
+      {
+        _SetOnAuthenticationNeeded(m_VideoGrabber, null);
+        OnAuthenticationNeeded_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern, with the cached TOnAVIDurationUpdatedCb delegate.
+    /// </summary>
+    public event OnAVIDurationUpdatedEventHandler OnAVIDurationUpdated
+    {
+      add
+      {
+        OnAVIDurationUpdated_ += value;
+        if (m_OnAVIDurationUpdatedCb == null)
+          m_OnAVIDurationUpdatedCb = new TOnAVIDurationUpdatedCb(OnAVIDurationUpdatedCb);
+        _SetOnAVIDurationUpdated(m_VideoGrabber, m_OnAVIDurationUpdatedCb);
+      }
+      remove
+      {
+        _SetOnAVIDurationUpdated(m_VideoGrabber, null);
+        OnAVIDurationUpdated_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern. The public type is plain EventHandler, while the native side takes
+    /// TOnBacktimedFramesCountReachedCb.
+    /// </summary>
+    public event EventHandler OnBacktimedFramesCountReached
+    {
+      add
+      {
+        OnBacktimedFramesCountReached_ += value;
+        if (m_OnBacktimedFramesCountReachedCb == null)
+          m_OnBacktimedFramesCountReachedCb = new TOnBacktimedFramesCountReachedCb(OnBacktimedFramesCountReachedCb);
+        _SetOnBacktimedFramesCountReached(m_VideoGrabber, m_OnBacktimedFramesCountReachedCb);
+      }
+      remove
+      {
+        _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
+        OnBacktimedFramesCountReached_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern, with the cached TOnBitmapsLoadingProgressCb delegate.
+    /// </summary>
+    public event OnBitmapsLoadingProgressEventHandler OnBitmapsLoadingProgress
+    {
+      add
+      {
+        OnBitmapsLoadingProgress_ += value;
+        if (m_OnBitmapsLoadingProgressCb == null)
+          m_OnBitmapsLoadingProgressCb = new TOnBitmapsLoadingProgressCb(OnBitmapsLoadingProgressCb);
+        _SetOnBitmapsLoadingProgress(m_VideoGrabber, m_OnBitmapsLoadingProgressCb);
+      }
+      remove
+      {
+        _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
+        OnBitmapsLoadingProgress_ -= value;
+      }
+    }
+
+
+    /// <summary>
+    /// Same pattern, with the cached TOnClientConnectionCb delegate.
+    /// </summary>
+    public event OnClientConnectionEventHandler OnClientConnection
+    {
+      add
+      {
+        OnClientConnection_ += value;
+        if (m_OnClientConnectionCb == null)
+          m_OnClientConnectionCb = new TOnClientConnectionCb(OnClientConnectionCb);
+        _SetOnClientConnection(m_VideoGrabber, m_OnClientConnectionCb);
+      }
+      remove
+      {
+        _SetOnClientConnection(m_VideoGrabber, null);
+        OnClientConnection_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern, with the cached TOnColorKeyChangeCb delegate.
+    /// </summary>
+    public event OnColorKeyChangeEventHandler OnColorKeyChange
+    {
+      add
+      {
+        OnColorKeyChange_ += value;
+        if (m_OnColorKeyChangeCb == null)
+          m_OnColorKeyChangeCb = new TOnColorKeyChangeCb(OnColorKeyChangeCb);
+        _SetOnColorKeyChange(m_VideoGrabber, m_OnColorKeyChangeCb);
+      }
+      remove
+      {
+        _SetOnColorKeyChange(m_VideoGrabber, null);
+        OnColorKeyChange_ -= value;
+      }
+    }
+
+
+    /// <summary>
+    /// The three CopyPreallocData events each keep their own cached delegate and native
+    /// registration. Removing one leaves the other two registered.
+    /// </summary>
+    public event OnCopyPreallocDataCompletedEventHandler OnCopyPreallocDataCompleted
+    {
+      add
+      {
+        OnCopyPreallocDataCompleted_ += value;
+        if (m_OnCopyPreallocDataCompletedCb == null)
+          m_OnCopyPreallocDataCompletedCb = new TOnCopyPreallocDataCompletedCb(OnCopyPreallocDataCompletedCb);
+        _SetOnCopyPreallocDataCompleted(m_VideoGrabber, m_OnCopyPreallocDataCompletedCb);
+      }
+      remove
+      {
+        _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
+        OnCopyPreallocDataCompleted_ -= value;
+      }
+    }
+
+    public event OnCopyPreallocDataProgressEventHandler OnCopyPreallocDataProgress
+    {
+      add
+      {
+        OnCopyPreallocDataProgress_ += value;
+        if (m_OnCopyPreallocDataProgressCb == null)
+          m_OnCopyPreallocDataProgressCb = new TOnCopyPreallocDataProgressCb(OnCopyPreallocDataProgressCb);
+        _SetOnCopyPreallocDataProgress(m_VideoGrabber, m_OnCopyPreallocDataProgressCb);
+      }
+      remove
+      {
+        _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
+        OnCopyPreallocDataProgress_ -= value;
+      }
+    }
+
+    public event OnCopyPreallocDataStartedEventHandler OnCopyPreallocDataStarted
+    {
+      add
+      {
+        OnCopyPreallocDataStarted_ += value;
+        if (m_OnCopyPreallocDataStartedCb == null)
+          m_OnCopyPreallocDataStartedCb = new TOnCopyPreallocDataStartedCb(OnCopyPreallocDataStartedCb);
+        _SetOnCopyPreallocDataStarted(m_VideoGrabber, m_OnCopyPreallocDataStartedCb);
+      }
+      remove
+      {
+        _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
+        OnCopyPreallocDataStarted_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// The three CreatePreallocFile events are registered independently, like the CopyPreallocData
+    /// group above.
+    /// </summary>
+    public event OnCreatePreallocFileCompletedEventHandler OnCreatePreallocFileCompleted
+    {
+      add
+      {
+        OnCreatePreallocFileCompleted_ += value;
+        if (m_OnCreatePreallocFileCompletedCb == null)
+          m_OnCreatePreallocFileCompletedCb = new TOnCreatePreallocFileCompletedCb(OnCreatePreallocFileCompletedCb);
+        _SetOnCreatePreallocFileCompleted(m_VideoGrabber, m_OnCreatePreallocFileCompletedCb);
+      }
+      remove
+      {
+        _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
+        OnCreatePreallocFileCompleted_ -= value;
+      }
+    }
+
+    public event OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress
+    {
+      add
+      {
+        OnCreatePreallocFileProgress_ += value;
+        if (m_OnCreatePreallocFileProgressCb == null)
+          m_OnCreatePreallocFileProgressCb = new TOnCreatePreallocFileProgressCb(OnCreatePreallocFileProgressCb);
+        _SetOnCreatePreallocFileProgress(m_VideoGrabber, m_OnCreatePreallocFileProgressCb);
+      }
+      remove
+      {
+        _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
+        OnCreatePreallocFileProgress_ -= value;
+      }
+    }
+
+    public event OnCreatePreallocFileStartedEventHandler OnCreatePreallocFileStarted
+    {
+      add
+      {
+        OnCreatePreallocFileStarted_ += value;
+        if (m_OnCreatePreallocFileStartedCb == null)
+          m_OnCreatePreallocFileStartedCb = new TOnCreatePreallocFileStartedCb(OnCreatePreallocFileStartedCb);
+        _SetOnCreatePreallocFileStarted(m_VideoGrabber, m_OnCreatePreallocFileStartedCb);
+      }
+      remove
+      {
+        _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
+        OnCreatePreallocFileStarted_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern. The public type is EventHandler, and TOnDblClickCb is the delegate kept for
+    /// the engine.
+    /// </summary>
+    public event EventHandler OnDblClick
+    {
+      add
+      {
+        OnDblClick_ += value;
+        if (m_OnDblClickCb == null)
+          m_OnDblClickCb = new TOnDblClickCb(OnDblClickCb);
+        _SetOnDblClick(m_VideoGrabber, m_OnDblClickCb);
+      }
+      remove
+      {
+        _SetOnDblClick(m_VideoGrabber, null);
+        OnDblClick_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern, with the cached TOnDeviceArrivalOrRemovalCb delegate.
+    /// </summary>
+    public event OnDeviceArrivalOrRemovalEventHandler OnDeviceArrivalOrRemoval
+    {
+      add
+      {
+        OnDeviceArrivalOrRemoval_ += value;
+        if (m_OnDeviceArrivalOrRemovalCb == null)
+          m_OnDeviceArrivalOrRemovalCb = new TOnDeviceArrivalOrRemovalCb(OnDeviceArrivalOrRemovalCb);
+        _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, m_OnDeviceArrivalOrRemovalCb);
+      }
+      remove
+      {
+        _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
+        OnDeviceArrivalOrRemoval_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern, with the cached TOnDeviceLostCb delegate.
+    /// </summary>
+    public event EventHandler OnDeviceLost
+    {
+      add
+      {
+        OnDeviceLost_ += value;
+        if (m_OnDeviceLostCb == null)
+          m_OnDeviceLostCb = new TOnDeviceLostCb(OnDeviceLostCb);
+        _SetOnDeviceLost(m_VideoGrabber, m_OnDeviceLostCb);
+      }
+      remove
+      {
+        _SetOnDeviceLost(m_VideoGrabber, null);
+        OnDeviceLost_ -= value;
+      }
+    }
+
+
+    /// <summary>
+    /// Same pattern, with the cached TOnDirectNetworkStreamingHostUrlCb delegate.
+    /// </summary>
+    public event OnDirectNetworkStreamingHostUrlEventHandler OnDirectNetworkStreamingHostUrl
+    {
+      add
+      {
+        OnDirectNetworkStreamingHostUrl_ += value;
+        if (m_OnDirectNetworkStreamingHostUrlCb == null)
+          m_OnDirectNetworkStreamingHostUrlCb = new TOnDirectNetworkStreamingHostUrlCb(OnDirectNetworkStreamingHostUrlCb);
+        _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, m_OnDirectNetworkStreamingHostUrlCb);
+      }
+      remove
+      {
+        _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
+        OnDirectNetworkStreamingHostUrl_ -= value;
+      }
+    }
+
+    /// <summary>
+    /// Same pattern. The public type is EventHandler, and TOnDiskFullCb is the delegate kept for
+    /// the engine.
+    /// </summary>
+    public event EventHandler OnDiskFull
+    {
+      add
+      {
+        OnDiskFull_ += value;
+        if (m_OnDiskFullCb == null)
+          m_OnDiskFullCb = new TOnDiskFullCb(OnDiskFullCb);
+        _SetOnDiskFull(m_VideoGrabber, m_OnDiskFullCb);
+      }
+      remove
+      {
+        _SetOnDiskFull(m_VideoGrabber, null);
+        OnDiskFull_ -= value;
+      }
+    }
+  }
+}
