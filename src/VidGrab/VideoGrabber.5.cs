@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// Represents a Video4Windows VideoGrabber.
 /// </summary>
-[ToolboxBitmap(typeof(VideoGrabber), "VidGrab.VideoGrabber.bmp")]
 public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposable
 {
     #region Events
@@ -21,7 +20,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         // native callback with the engine. That callback fans out to every managed handler.
         add
         {
-            this.m_OnPlayerEndOfStream += value;
+            this.OnPlayerEndOfStream_ += value;
             // The native callback delegate is created only once and kept in a field. The garbage
             // collector cannot reclaim it while the engine still holds a pointer to it, and later
             // subscriptions reuse the same instance.
@@ -37,7 +36,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             // Passing null clears the engine's registration for this event. This happens before
             // the handler is taken off the managed list.
             _SetOnPlayerEndOfStream(this.m_VideoGrabber, null);
-            this.m_OnPlayerEndOfStream -= value;
+            this.OnPlayerEndOfStream_ -= value;
         }
     }
 
@@ -50,7 +49,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         // callback is created lazily and held in a field.
         add
         {
-            this.m_OnPlayerOpened += value;
+            this.OnPlayerOpened_ += value;
             // The callback delegate must stay referenced for as long as the engine can call it.
             // Holding it in this field keeps it alive for the life of the control.
             if (this.m_OnPlayerOpenedCb == null)
@@ -61,7 +60,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // The engine registration is cleared with null before the managed handler is removed.
             _SetOnPlayerOpened(this.m_VideoGrabber, null);
-            this.m_OnPlayerOpened -= value;
+            this.OnPlayerOpened_ -= value;
         }
     }
 
@@ -74,7 +73,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // The managed handler is added before the engine is given the callback. The fan-out
             // method therefore already sees the handler by the time the engine can call it.
-            this.m_OnPlayerStateChanged += value;
+            this.OnPlayerStateChanged_ += value;
             if (this.m_OnPlayerStateChangedCb == null)
                 this.m_OnPlayerStateChangedCb = new TOnPlayerStateChangedCb(OnPlayerStateChangedCb);
             // Repeated on every add, so a callback cleared by a remove is registered again here.
@@ -84,7 +83,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // Null detaches the callback from the engine for this event.
             _SetOnPlayerStateChanged(this.m_VideoGrabber, null);
-            this.m_OnPlayerStateChanged -= value;
+            this.OnPlayerStateChanged_ -= value;
         }
     }
 
@@ -95,7 +94,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnPlayerUpdateTrackbarPosition += value;
+            this.OnPlayerUpdateTrackbarPosition_ += value;
             // The delegate is created once and reused. Only a null field causes a new instance.
             if (this.m_OnPlayerUpdateTrackbarPositionCb == null)
                 this.m_OnPlayerUpdateTrackbarPositionCb = new TOnPlayerUpdateTrackbarPositionCb(OnPlayerUpdateTrackbarPositionCb);
@@ -106,7 +105,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // Clears the engine-side registration before the managed list changes.
             _SetOnPlayerUpdateTrackbarPosition(this.m_VideoGrabber, null);
-            this.m_OnPlayerUpdateTrackbarPosition -= value;
+            this.OnPlayerUpdateTrackbarPosition_ -= value;
         }
     }
 
@@ -117,7 +116,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnPreviewStarted += value;
+            this.OnPreviewStarted_ += value;
             // Held in a field so the delegate passed to native code is not collected while
             // registered.
             if (this.m_OnPreviewStartedCb == null)
@@ -128,7 +127,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // Null removes the engine registration for preview-started notifications.
             _SetOnPreviewStarted(this.m_VideoGrabber, null);
-            this.m_OnPreviewStarted -= value;
+            this.OnPreviewStarted_ -= value;
         }
     }
 
@@ -141,7 +140,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnRawAudioSample += value;
+            this.OnRawAudioSample_ += value;
             // The raw-audio callback delegate is created once and kept in a field so it outlives
             // the native registration.
             if (this.m_OnRawAudioSampleCb == null)
@@ -155,7 +154,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             // Clears the raw-audio callback on the engine side with null, then drops the managed
             // handler.
             _SetOnRawAudioSample(this.m_VideoGrabber, null);
-            this.m_OnRawAudioSample -= value;
+            this.OnRawAudioSample_ -= value;
         }
     }
 
@@ -168,7 +167,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnRawVideoSample += value;
+            this.OnRawVideoSample_ += value;
             // Same lifetime rule as raw audio: the delegate must remain referenced while the
             // engine holds it.
             if (this.m_OnRawVideoSampleCb == null)
@@ -181,7 +180,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // Null detaches the raw-video callback from the engine.
             _SetOnRawVideoSample(this.m_VideoGrabber, null);
-            this.m_OnRawVideoSample -= value;
+            this.OnRawVideoSample_ -= value;
         }
     }
 
@@ -192,7 +191,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnRecordingCompleted += value;
+            this.OnRecordingCompleted_ += value;
             // Created once; later adds reuse the stored delegate rather than creating a new one.
             if (this.m_OnRecordingCompletedCb == null)
                 this.m_OnRecordingCompletedCb = new TOnRecordingCompletedCb(OnRecordingCompletedCb);
@@ -203,7 +202,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnRecordingCompleted(this.m_VideoGrabber, null);
-            this.m_OnRecordingCompleted -= value;
+            this.OnRecordingCompleted_ -= value;
         }
     }
 
@@ -214,7 +213,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnRecordingPaused += value;
+            this.OnRecordingPaused_ += value;
             // Kept in a field so the delegate cannot be collected while the engine may still call
             // it.
             if (this.m_OnRecordingPausedCb == null)
@@ -225,7 +224,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // Clears the engine registration for recording-paused notifications.
             _SetOnRecordingPaused(this.m_VideoGrabber, null);
-            this.m_OnRecordingPaused -= value;
+            this.OnRecordingPaused_ -= value;
         }
     }
 
@@ -236,7 +235,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnRecordingReadyToStart += value;
+            this.OnRecordingReadyToStart_ += value;
             // Lazily created on the first subscription and reused afterwards.
             if (this.m_OnRecordingReadyToStartCb == null)
                 this.m_OnRecordingReadyToStartCb = new TOnRecordingReadyToStartCb(OnRecordingReadyToStartCb);
@@ -246,7 +245,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnRecordingReadyToStart(this.m_VideoGrabber, null);
-            this.m_OnRecordingReadyToStart -= value;
+            this.OnRecordingReadyToStart_ -= value;
         }
     }
 
@@ -257,7 +256,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnRecordingStarted += value;
+            this.OnRecordingStarted_ += value;
             // The stored delegate keeps the callback alive for native code.
             if (this.m_OnRecordingStartedCb == null)
                 this.m_OnRecordingStartedCb = new TOnRecordingStartedCb(OnRecordingStartedCb);
@@ -267,7 +266,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnRecordingStarted(this.m_VideoGrabber, null);
-            this.m_OnRecordingStarted -= value;
+            this.OnRecordingStarted_ -= value;
         }
     }
 
@@ -278,7 +277,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnReencodingCompleted += value;
+            this.OnReencodingCompleted_ += value;
             // Created once. A null field is the only trigger for construction.
             if (this.m_OnReencodingCompletedCb == null)
                 this.m_OnReencodingCompletedCb = new TOnReencodingCompletedCb(OnReencodingCompletedCb);
@@ -288,7 +287,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnReencodingCompleted(this.m_VideoGrabber, null);
-            this.m_OnReencodingCompleted -= value;
+            this.OnReencodingCompleted_ -= value;
         }
     }
 
@@ -299,7 +298,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnReencodingProgress += value;
+            this.OnReencodingProgress_ += value;
             // Held in a field so it survives garbage collection while registered with the engine.
             if (this.m_OnReencodingProgressCb == null)
                 this.m_OnReencodingProgressCb = new TOnReencodingProgressCb(OnReencodingProgressCb);
@@ -309,7 +308,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnReencodingProgress(this.m_VideoGrabber, null);
-            this.m_OnReencodingProgress -= value;
+            this.OnReencodingProgress_ -= value;
         }
     }
 
@@ -320,7 +319,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnReencodingStarted += value;
+            this.OnReencodingStarted_ += value;
             // Lazily built and kept for reuse on later subscriptions.
             if (this.m_OnReencodingStartedCb == null)
                 this.m_OnReencodingStartedCb = new TOnReencodingStartedCb(OnReencodingStartedCb);
@@ -329,7 +328,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnReencodingStarted(this.m_VideoGrabber, null);
-            this.m_OnReencodingStarted -= value;
+            this.OnReencodingStarted_ -= value;
         }
     }
 
@@ -340,7 +339,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnReinitializing += value;
+            this.OnReinitializing_ += value;
             // Same lifetime rule: the delegate stays referenced while the engine can invoke it.
             if (this.m_OnReinitializingCb == null)
                 this.m_OnReinitializingCb = new TOnReinitializingCb(OnReinitializingCb);
@@ -350,7 +349,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnReinitializing(this.m_VideoGrabber, null);
-            this.m_OnReinitializing -= value;
+            this.OnReinitializing_ -= value;
         }
     }
 
@@ -361,7 +360,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnResizeVideo += value;
+            this.OnResizeVideo_ += value;
             // Created once and stored. Later adds reuse this instance.
             if (this.m_OnResizeVideoCb == null)
                 this.m_OnResizeVideoCb = new TOnResizeVideoCb(OnResizeVideoCb);
@@ -371,7 +370,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // Clears the engine registration for resize notifications.
             _SetOnResizeVideo(this.m_VideoGrabber, null);
-            this.m_OnResizeVideo -= value;
+            this.OnResizeVideo_ -= value;
         }
     }
 
@@ -382,7 +381,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnThirdPartyFilterConnected += value;
+            this.OnThirdPartyFilterConnected_ += value;
             // The stored delegate keeps the callback reachable for native code.
             if (this.m_OnThirdPartyFilterConnectedCb == null)
                 this.m_OnThirdPartyFilterConnectedCb = new TOnThirdPartyFilterConnectedCb(OnThirdPartyFilterConnectedCb);
@@ -392,7 +391,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnThirdPartyFilterConnected(this.m_VideoGrabber, null);
-            this.m_OnThirdPartyFilterConnected -= value;
+            this.OnThirdPartyFilterConnected_ -= value;
         }
     }
 
@@ -403,7 +402,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnTVChannelScanCompleted += value;
+            this.OnTVChannelScanCompleted_ += value;
             // Created on the first subscription only.
             if (this.m_OnTVChannelScanCompletedCb == null)
                 this.m_OnTVChannelScanCompletedCb = new TOnTVChannelScanCompletedCb(OnTVChannelScanCompletedCb);
@@ -412,7 +411,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnTVChannelScanCompleted(this.m_VideoGrabber, null);
-            this.m_OnTVChannelScanCompleted -= value;
+            this.OnTVChannelScanCompleted_ -= value;
         }
     }
 
@@ -423,7 +422,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnTVChannelScanStarted += value;
+            this.OnTVChannelScanStarted_ += value;
             // Held in a field so the engine's pointer stays valid.
             if (this.m_OnTVChannelScanStartedCb == null)
                 this.m_OnTVChannelScanStartedCb = new TOnTVChannelScanStartedCb(OnTVChannelScanStartedCb);
@@ -433,7 +432,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnTVChannelScanStarted(this.m_VideoGrabber, null);
-            this.m_OnTVChannelScanStarted -= value;
+            this.OnTVChannelScanStarted_ -= value;
         }
     }
 
@@ -444,7 +443,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnTVChannelSelected += value;
+            this.OnTVChannelSelected_ += value;
             // Lazily constructed and reused for later adds.
             if (this.m_OnTVChannelSelectedCb == null)
                 this.m_OnTVChannelSelectedCb = new TOnTVChannelSelectedCb(OnTVChannelSelectedCb);
@@ -455,7 +454,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnTVChannelSelected(this.m_VideoGrabber, null);
-            this.m_OnTVChannelSelected -= value;
+            this.OnTVChannelSelected_ -= value;
         }
     }
 
@@ -466,7 +465,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnVideoCompressionSettings += value;
+            this.OnVideoCompressionSettings_ += value;
             // Kept in a field for the lifetime of the control so native code never calls a
             // collected delegate.
             if (this.m_OnVideoCompressionSettingsCb == null)
@@ -477,7 +476,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // Null detaches the compression-settings callback on the engine side.
             _SetOnVideoCompressionSettings(this.m_VideoGrabber, null);
-            this.m_OnVideoCompressionSettings -= value;
+            this.OnVideoCompressionSettings_ -= value;
         }
     }
 
@@ -492,7 +491,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnVideoDeviceSelected += value;
+            this.OnVideoDeviceSelected_ += value;
             // Created once; the field is reused on every later subscription.
             if (this.m_OnVideoDeviceSelectedCb == null)
                 this.m_OnVideoDeviceSelectedCb = new TOnVideoDeviceSelectedCb(OnVideoDeviceSelectedCb);
@@ -502,7 +501,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         remove
         {
             _SetOnVideoDeviceSelected(this.m_VideoGrabber, null);
-            this.m_OnVideoDeviceSelected -= value;
+            this.OnVideoDeviceSelected_ -= value;
         }
     }
 
@@ -513,7 +512,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     {
         add
         {
-            this.m_OnVideoFromBitmapsNextFrameNeeded += value;
+            this.OnVideoFromBitmapsNextFrameNeeded_ += value;
             // Stored so the delegate remains reachable while registered with the engine.
             if (this.m_OnVideoFromBitmapsNextFrameNeededCb == null)
                 this.m_OnVideoFromBitmapsNextFrameNeededCb = new TOnVideoFromBitmapsNextFrameNeededCb(OnVideoFromBitmapsNextFrameNeededCb);
@@ -524,7 +523,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         {
             // Clears the engine registration before the managed handler is removed.
             _SetOnVideoFromBitmapsNextFrameNeeded(this.m_VideoGrabber, null);
-            this.m_OnVideoFromBitmapsNextFrameNeeded -= value;
+            this.OnVideoFromBitmapsNextFrameNeeded_ -= value;
         }
     }
     #endregion
@@ -539,12 +538,12 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     void OnAudioDeviceSelectedCb(int Object, int Sender)
     {
         // With no subscribers the call returns without allocating anything.
-        if (this.m_OnAudioDeviceSelected != null)
+        if (this.OnAudioDeviceSelected_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
             // Handlers run synchronously on the thread the engine calls from. Nothing here
             // marshals the call to the UI thread.
-            this.m_OnAudioDeviceSelected(this, EventData);
+            this.OnAudioDeviceSelected_(this, EventData);
         }
     }
     /// <summary>
@@ -553,7 +552,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnAudioPeakCb(int Object, int Sender, double Left_Percent, double Left_DB, double Right_Percent, double Right_DB)
     {
-        if (this.m_OnAudioPeak != null)
+        if (this.OnAudioPeak_ != null)
         {
             TOnAudioPeakEventArgs EventData = new TOnAudioPeakEventArgs();
             EventData.sender = Sender;
@@ -561,7 +560,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.left_DB = Left_DB;
             EventData.right_Percent = Right_Percent;
             EventData.right_DB = Right_DB;
-            this.m_OnAudioPeak(this, EventData);
+            this.OnAudioPeak_(this, EventData);
         }
     }
     /// <summary>
@@ -571,7 +570,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnAuthenticationNeededCb(int Object, int Sender, TAuthenticationType AuthenticationType, string Realm, string Server, ref string Username, ref string Password)
     {
-        if (this.m_OnAuthenticationNeeded != null)
+        if (this.OnAuthenticationNeeded_ != null)
         {
             TOnAuthenticationNeededEventArgs EventData = new TOnAuthenticationNeededEventArgs();
             EventData.sender = Sender;
@@ -580,7 +579,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.server = Server;
             EventData.username = Username;
             EventData.password = Password;
-            this.m_OnAuthenticationNeeded(this, EventData);
+            this.OnAuthenticationNeeded_(this, EventData);
             // Written back only after every handler has run. With several handlers sharing one
             // args object, the last assignment wins.
             Username = EventData.username;
@@ -593,7 +592,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnAVIDurationUpdatedCb(int Object, int Sender, string FileName, uint Frames, ref double FrameRate, ref long Duration)
     {
-        if (this.m_OnAVIDurationUpdated != null)
+        if (this.OnAVIDurationUpdated_ != null)
         {
             TOnAVIDurationUpdatedEventArgs EventData = new TOnAVIDurationUpdatedEventArgs();
             EventData.sender = Sender;
@@ -601,7 +600,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frames = Frames;
             EventData.frameRate = FrameRate;
             EventData.duration = Duration;
-            this.m_OnAVIDurationUpdated(this, EventData);
+            this.OnAVIDurationUpdated_(this, EventData);
             // For example, a handler that sets frameRate to 25.0 and leaves duration alone returns
             // 25.0 and the original Duration to the engine.
             FrameRate = EventData.frameRate;
@@ -610,10 +609,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     }
     void OnBacktimedFramesCountReachedCb(int Object, int Sender)
     {
-        if (this.m_OnBacktimedFramesCountReached != null)
+        if (this.OnBacktimedFramesCountReached_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnBacktimedFramesCountReached(this, EventData);
+            this.OnBacktimedFramesCountReached_(this, EventData);
         }
     }
     /// <summary>
@@ -622,7 +621,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnBitmapsLoadingProgressCb(int Object, int Sender, int Percent, long Position, long Duration, string Comment)
     {
-        if (this.m_OnBitmapsLoadingProgress != null)
+        if (this.OnBitmapsLoadingProgress_ != null)
         {
             TOnProgressCommentedEventArgs EventData = new TOnProgressCommentedEventArgs();
             EventData.sender = Sender;
@@ -630,15 +629,15 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.position = Position;
             EventData.duration = Duration;
             EventData.comment = Comment;
-            this.m_OnBitmapsLoadingProgress(this, EventData);
+            this.OnBitmapsLoadingProgress_(this, EventData);
         }
     }
     void OnClickCb(int Object, int Sender)
     {
-        if (this.m_OnClick != null)
+        if (this.OnClick_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnClick(this, EventData);
+            this.OnClick_(this, EventData);
         }
     }
     /// <summary>
@@ -646,23 +645,23 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnClientConnectionCb(int Object, int Sender, bool Connected, string ClientInfo)
     {
-        if (this.m_OnClientConnection != null)
+        if (this.OnClientConnection_ != null)
         {
             TOnClientConnectionEventArgs EventData = new TOnClientConnectionEventArgs();
             EventData.sender = Sender;
             EventData.connected = Connected;
             EventData.clientInfo = ClientInfo;
-            this.m_OnClientConnection(this, EventData);
+            this.OnClientConnection_(this, EventData);
         }
     }
     void OnColorKeyChangeCb(int Object, int Sender, int ColorKey)
     {
-        if (this.m_OnColorKeyChange != null)
+        if (this.OnColorKeyChange_ != null)
         {
             TOnColorKeyChangeEventArgs EventData = new TOnColorKeyChangeEventArgs();
             EventData.sender = Sender;
             EventData.colorKey = ColorKey;
-            this.m_OnColorKeyChange(this, EventData);
+            this.OnColorKeyChange_(this, EventData);
         }
     }
     /// <summary>
@@ -670,14 +669,14 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnCopyPreallocDataCompletedCb(int Object, int Sender, string SourceFile, string DestFile, bool Success)
     {
-        if (this.m_OnCopyPreallocDataCompleted != null)
+        if (this.OnCopyPreallocDataCompleted_ != null)
         {
             TOnSourceFileToDestFileCompletedEventArgs EventData = new TOnSourceFileToDestFileCompletedEventArgs();
             EventData.sender = Sender;
             EventData.sourceFile = SourceFile;
             EventData.destFile = DestFile;
             EventData.success = Success;
-            this.m_OnCopyPreallocDataCompleted(this, EventData);
+            this.OnCopyPreallocDataCompleted_(this, EventData);
         }
     }
     /// <summary>
@@ -686,25 +685,25 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnCopyPreallocDataProgressCb(int Object, int Sender, int Percent, long Position, long Duration)
     {
-        if (this.m_OnCopyPreallocDataProgress != null)
+        if (this.OnCopyPreallocDataProgress_ != null)
         {
             TOnProgressEventArgs EventData = new TOnProgressEventArgs();
             EventData.sender = Sender;
             EventData.percent = Percent;
             EventData.position = Position;
             EventData.duration = Duration;
-            this.m_OnCopyPreallocDataProgress(this, EventData);
+            this.OnCopyPreallocDataProgress_(this, EventData);
         }
     }
     void OnCopyPreallocDataStartedCb(int Object, int Sender, string SourceFile, string DestFile)
     {
-        if (this.m_OnCopyPreallocDataStarted != null)
+        if (this.OnCopyPreallocDataStarted_ != null)
         {
             TOnSourceFileToDestFileStartedEventArgs EventData = new TOnSourceFileToDestFileStartedEventArgs();
             EventData.sender = Sender;
             EventData.sourceFile = SourceFile;
             EventData.destFile = DestFile;
-            this.m_OnCopyPreallocDataStarted(this, EventData);
+            this.OnCopyPreallocDataStarted_(this, EventData);
         }
     }
     /// <summary>
@@ -712,43 +711,43 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnCreatePreallocFileCompletedCb(int Object, int Sender, string FileName, bool Success)
     {
-        if (this.m_OnCreatePreallocFileCompleted != null)
+        if (this.OnCreatePreallocFileCompleted_ != null)
         {
             TOnCreatePreallocatedFileCompletedEventArgs EventData = new TOnCreatePreallocatedFileCompletedEventArgs();
             EventData.sender = Sender;
             EventData.fileName = FileName;
             EventData.success = Success;
-            this.m_OnCreatePreallocFileCompleted(this, EventData);
+            this.OnCreatePreallocFileCompleted_(this, EventData);
         }
     }
     void OnCreatePreallocFileProgressCb(int Object, int Sender, int Percent, long Position, long Duration)
     {
-        if (this.m_OnCreatePreallocFileProgress != null)
+        if (this.OnCreatePreallocFileProgress_ != null)
         {
             TOnProgressEventArgs EventData = new TOnProgressEventArgs();
             EventData.sender = Sender;
             EventData.percent = Percent;
             EventData.position = Position;
             EventData.duration = Duration;
-            this.m_OnCreatePreallocFileProgress(this, EventData);
+            this.OnCreatePreallocFileProgress_(this, EventData);
         }
     }
     void OnCreatePreallocFileStartedCb(int Object, int Sender, string FileName)
     {
-        if (this.m_OnCreatePreallocFileStarted != null)
+        if (this.OnCreatePreallocFileStarted_ != null)
         {
             TOnFileNotificationEventArgs EventData = new TOnFileNotificationEventArgs();
             EventData.sender = Sender;
             EventData.fileName = FileName;
-            this.m_OnCreatePreallocFileStarted(this, EventData);
+            this.OnCreatePreallocFileStarted_(this, EventData);
         }
     }
     void OnDblClickCb(int Object, int Sender)
     {
-        if (this.m_OnDblClick != null)
+        if (this.OnDblClick_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnDblClick(this, EventData);
+            this.OnDblClick_(this, EventData);
         }
     }
     /// <summary>
@@ -757,7 +756,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnDeviceArrivalOrRemovalCb(int Object, int Sender, bool IsDeviceArrival, bool IsVideoDevice, string DeviceName, int DeviceIndex)
     {
-        if (this.m_OnDeviceArrivalOrRemoval != null)
+        if (this.OnDeviceArrivalOrRemoval_ != null)
         {
             TOnDeviceArrivalOrRemovalEventArgs EventData = new TOnDeviceArrivalOrRemovalEventArgs();
             EventData.sender = Sender;
@@ -765,35 +764,35 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.isVideoDevice = IsVideoDevice;
             EventData.deviceName = DeviceName;
             EventData.deviceIndex = DeviceIndex;
-            this.m_OnDeviceArrivalOrRemoval(this, EventData);
+            this.OnDeviceArrivalOrRemoval_(this, EventData);
         }
     }
     void OnDeviceLostCb(int Object, int Sender)
     {
-        if (this.m_OnDeviceLost != null)
+        if (this.OnDeviceLost_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnDeviceLost(this, EventData);
+            this.OnDeviceLost_(this, EventData);
         }
     }
     void OnDirectNetworkStreamingHostUrlCb(int Object, int Sender, string HostUrl, string HostName, int HostPort)
     {
-        if (this.m_OnDirectNetworkStreamingHostUrl != null)
+        if (this.OnDirectNetworkStreamingHostUrl_ != null)
         {
             TOnDirectNetworkStreamingHostUrlEventArgs EventData = new TOnDirectNetworkStreamingHostUrlEventArgs();
             EventData.sender = Sender;
             EventData.hostUrl = HostUrl;
             EventData.hostName = HostName;
             EventData.hostPort = HostPort;
-            this.m_OnDirectNetworkStreamingHostUrl(this, EventData);
+            this.OnDirectNetworkStreamingHostUrl_(this, EventData);
         }
     }
     void OnDiskFullCb(int Object, int Sender)
     {
-        if (this.m_OnDiskFull != null)
+        if (this.OnDiskFull_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnDiskFull(this, EventData);
+            this.OnDiskFull_(this, EventData);
         }
     }
     /// <summary>
@@ -801,14 +800,14 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnDragDropCb(int Object, int Sender, int Source, int X, int Y)
     {
-        if (this.m_OnDragDrop != null)
+        if (this.OnDragDrop_ != null)
         {
             TOnDragDropNotificationEventArgs EventData = new TOnDragDropNotificationEventArgs();
             EventData.sender = Sender;
             EventData.source = Source;
             EventData.x = X;
             EventData.y = Y;
-            this.m_OnDragDrop(this, EventData);
+            this.OnDragDrop_(this, EventData);
         }
     }
     /// <summary>
@@ -817,7 +816,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnDragOverCb(int Object, int Sender, int Source, int X, int Y, TDragAction State, ref bool Accept)
     {
-        if (this.m_OnDragOver != null)
+        if (this.OnDragOver_ != null)
         {
             TOnDragOverNotificationEventArgs EventData = new TOnDragOverNotificationEventArgs();
             EventData.sender = Sender;
@@ -826,7 +825,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.y = Y;
             EventData.state = State;
             EventData.accept = Accept;
-            this.m_OnDragOver(this, EventData);
+            this.OnDragOver_(this, EventData);
             // For example, a handler setting accept to true makes the engine see true, even when
             // it passed false.
             Accept = EventData.accept;
@@ -834,13 +833,13 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     }
     void OnDVCommandCompletedCb(int Object, int Sender, int NewStateValue, string NewStateLabel)
     {
-        if (this.m_OnDVCommandCompleted != null)
+        if (this.OnDVCommandCompleted_ != null)
         {
             TOnDVCommandCompletedEventArgs EventData = new TOnDVCommandCompletedEventArgs();
             EventData.sender = Sender;
             EventData.newStateValue = NewStateValue;
             EventData.newStateLabel = NewStateLabel;
-            this.m_OnDVCommandCompleted(this, EventData);
+            this.OnDVCommandCompleted_(this, EventData);
         }
     }
     /// <summary>
@@ -849,33 +848,33 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnDVDiscontinuityCb(int Object, int Sender, ref bool DeliverNewFrame)
     {
-        if (this.m_OnDVDiscontinuity != null)
+        if (this.OnDVDiscontinuity_ != null)
         {
             TOnDVDiscontinuityEventArgs EventData = new TOnDVDiscontinuityEventArgs();
             EventData.sender = Sender;
             EventData.deliverNewFrame = DeliverNewFrame;
-            this.m_OnDVDiscontinuity(this, EventData);
+            this.OnDVDiscontinuity_(this, EventData);
             DeliverNewFrame = EventData.deliverNewFrame;
         }
     }
     void OnEnumerateWindowsCb(int Object, int Sender, int WindowHandle, string WindowName, string WindowClass)
     {
-        if (this.m_OnEnumerateWindows != null)
+        if (this.OnEnumerateWindows_ != null)
         {
             TOnEnumerateWindowsEventArgs EventData = new TOnEnumerateWindowsEventArgs();
             EventData.sender = Sender;
             EventData.windowHandle = WindowHandle;
             EventData.windowName = WindowName;
             EventData.windowClass = WindowClass;
-            this.m_OnEnumerateWindows(this, EventData);
+            this.OnEnumerateWindows_(this, EventData);
         }
     }
     void OnFirstFrameReceivedCb(int Object, int Sender)
     {
-        if (this.m_OnFirstFrameReceived != null)
+        if (this.OnFirstFrameReceived_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnFirstFrameReceived(this, EventData);
+            this.OnFirstFrameReceived_(this, EventData);
         }
     }
     /// <summary>
@@ -884,13 +883,13 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnFrameBitmapCb(int Object, int Sender, uint FrameInfo, uint BitmapInfo)
     {
-        if (this.m_OnFrameBitmap != null)
+        if (this.OnFrameBitmap_ != null)
         {
             TOnFrameBitmapEventArgs EventData = new TOnFrameBitmapEventArgs();
             EventData.sender = Sender;
             EventData.frameInfo = FrameInfo;
             EventData.bitmapInfo = BitmapInfo;
-            this.m_OnFrameBitmap(this, EventData);
+            this.OnFrameBitmap_(this, EventData);
         }
     }
     /// <summary>
@@ -899,7 +898,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnFrameCaptureCompletedCb(int Object, int Sender, int FrameBitmapHandle, int BitmapWidth, int BitmapHeight, uint FrameNumber, long FrameTime, TFrameCaptureDest DestType, string FileName, bool Success, int FrameId)
     {
-        if (this.m_OnFrameCaptureCompleted != null)
+        if (this.OnFrameCaptureCompleted_ != null)
         {
             TOnFrameCaptureCompletedEventArgs EventData = new TOnFrameCaptureCompletedEventArgs();
             EventData.sender = Sender;
@@ -912,7 +911,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.fileName = FileName;
             EventData.success = Success;
             EventData.frameId = FrameId;
-            this.m_OnFrameCaptureCompleted(this, EventData);
+            this.OnFrameCaptureCompleted_(this, EventData);
         }
     }
     /// <summary>
@@ -920,7 +919,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnFrameOverlayUsingDCCb(int Object, int Sender, int Dc, uint FrameNumber, long FrameTime, int FrameId)
     {
-        if (this.m_OnFrameOverlayUsingDC != null)
+        if (this.OnFrameOverlayUsingDC_ != null)
         {
             TOnFrameOverlayUsingDCEventArgs EventData = new TOnFrameOverlayUsingDCEventArgs();
             EventData.sender = Sender;
@@ -928,7 +927,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameNumber = FrameNumber;
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
-            this.m_OnFrameOverlayUsingDC(this, EventData);
+            this.OnFrameOverlayUsingDC_(this, EventData);
         }
     }
     /// <summary>
@@ -936,7 +935,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnFrameOverlayUsingDIBCb(int Object, int Sender, int FrameBitmapHandle, uint FrameNumber, long FrameTime, int FrameId)
     {
-        if (this.m_OnFrameOverlayUsingDIB != null)
+        if (this.OnFrameOverlayUsingDIB_ != null)
         {
             TOnFrameOverlayUsingDIBEventArgs EventData = new TOnFrameOverlayUsingDIBEventArgs();
             EventData.sender = Sender;
@@ -944,19 +943,19 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameNumber = FrameNumber;
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
-            this.m_OnFrameOverlayUsingDIB(this, EventData);
+            this.OnFrameOverlayUsingDIB_(this, EventData);
         }
     }
     void OnFrameProgressCb(int Object, int Sender, uint FrameNumber, long FrameTime, int FrameId)
     {
-        if (this.m_OnFrameProgress != null)
+        if (this.OnFrameProgress_ != null)
         {
             TOnFrameProgressEventArgs EventData = new TOnFrameProgressEventArgs();
             EventData.sender = Sender;
             EventData.frameNumber = FrameNumber;
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
-            this.m_OnFrameProgress(this, EventData);
+            this.OnFrameProgress_(this, EventData);
         }
     }
     /// <summary>
@@ -964,28 +963,28 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnFrameProgress2Cb(int Object, int Sender, uint FrameInfo)
     {
-        if (this.m_OnFrameProgress2 != null)
+        if (this.OnFrameProgress2_ != null)
         {
             TOnFrameProgress2EventArgs EventData = new TOnFrameProgress2EventArgs();
             EventData.sender = Sender;
             EventData.frameInfo = FrameInfo;
-            this.m_OnFrameProgress2(this, EventData);
+            this.OnFrameProgress2_(this, EventData);
         }
     }
     void OnGraphBuiltCb(int Object, int Sender)
     {
-        if (this.m_OnGraphBuilt != null)
+        if (this.OnGraphBuilt_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnGraphBuilt(this, EventData);
+            this.OnGraphBuilt_(this, EventData);
         }
     }
     void OnInactiveCb(int Object, int Sender)
     {
-        if (this.m_OnInactive != null)
+        if (this.OnInactive_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnInactive(this, EventData);
+            this.OnInactive_(this, EventData);
         }
     }
     /// <summary>
@@ -993,24 +992,24 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnKeyPressCb(int Object, int Sender, int VideoWindow, ref char Key, int PhysicalKey)
     {
-        if (this.m_OnKeyPress != null)
+        if (this.OnKeyPress_ != null)
         {
             TOnVideoKeyPressEventArgs EventData = new TOnVideoKeyPressEventArgs();
             EventData.sender = Sender;
             EventData.videoWindow = VideoWindow;
             EventData.key = Key;
             EventData.physicalKey = PhysicalKey;
-            this.m_OnKeyPress(this, EventData);
+            this.OnKeyPress_(this, EventData);
             // A handler that replaces key changes the character the engine continues with.
             Key = EventData.key;
         }
     }
     void OnLastCommandCompletedCb(int Object, int Sender)
     {
-        if (this.m_OnLastCommandCompleted != null)
+        if (this.OnLastCommandCompleted_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnLastCommandCompleted(this, EventData);
+            this.OnLastCommandCompleted_(this, EventData);
         }
     }
     /// <summary>
@@ -1018,14 +1017,14 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnLogCb(int Object, int Sender, TLogType LogType, string Severity, string InfoMsg)
     {
-        if (this.m_OnLog != null)
+        if (this.OnLog_ != null)
         {
             TOnLogEventArgs EventData = new TOnLogEventArgs();
             EventData.sender = Sender;
             EventData.logType = LogType;
             EventData.severity = Severity;
             EventData.infoMsg = InfoMsg;
-            this.m_OnLog(this, EventData);
+            this.OnLog_(this, EventData);
         }
     }
     /// <summary>
@@ -1034,7 +1033,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnMotionDetectedCb(int Object, int Sender, double GlobalMotionRatio, int MaxMotionCellX, int MaxMotionCellY, int FrameBitmapHandle, uint FrameNumber, long FrameTime, int FrameId, ref bool CaptureFrame)
     {
-        if (this.m_OnMotionDetected != null)
+        if (this.OnMotionDetected_ != null)
         {
             TOnMotionDetectedEventArgs EventData = new TOnMotionDetectedEventArgs();
             EventData.sender = Sender;
@@ -1046,7 +1045,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
             EventData.captureFrame = CaptureFrame;
-            this.m_OnMotionDetected(this, EventData);
+            this.OnMotionDetected_(this, EventData);
             // With several handlers the last assignment to captureFrame decides what the engine
             // receives.
             CaptureFrame = EventData.captureFrame;
@@ -1057,7 +1056,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnMotionNotDetectedCb(int Object, int Sender, int FrameBitmapHandle, uint FrameNumber, long FrameTime, int FrameId, ref bool CaptureFrame)
     {
-        if (this.m_OnMotionNotDetected != null)
+        if (this.OnMotionNotDetected_ != null)
         {
             TOnMotionNotDetectedEventArgs EventData = new TOnMotionNotDetectedEventArgs();
             EventData.sender = Sender;
@@ -1066,7 +1065,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
             EventData.captureFrame = CaptureFrame;
-            this.m_OnMotionNotDetected(this, EventData);
+            this.OnMotionNotDetected_(this, EventData);
             CaptureFrame = EventData.captureFrame;
         }
     }
@@ -1075,7 +1074,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnMouseDownCb(int Object, int Sender, int VideoWindow, TMouseButton Button, int X, int Y)
     {
-        if (this.m_OnMouseDown != null)
+        if (this.OnMouseDown_ != null)
         {
             TOnVideoMouseUpDownEventArgs EventData = new TOnVideoMouseUpDownEventArgs();
             EventData.sender = Sender;
@@ -1083,24 +1082,24 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.button = Button;
             EventData.x = X;
             EventData.y = Y;
-            this.m_OnMouseDown(this, EventData);
+            this.OnMouseDown_(this, EventData);
         }
     }
     void OnMouseMoveCb(int Object, int Sender, int VideoWindow, int X, int Y)
     {
-        if (this.m_OnMouseMove != null)
+        if (this.OnMouseMove_ != null)
         {
             TOnVideoMouseMoveEventArgs EventData = new TOnVideoMouseMoveEventArgs();
             EventData.sender = Sender;
             EventData.videoWindow = VideoWindow;
             EventData.x = X;
             EventData.y = Y;
-            this.m_OnMouseMove(this, EventData);
+            this.OnMouseMove_(this, EventData);
         }
     }
     void OnMouseUpCb(int Object, int Sender, int VideoWindow, TMouseButton Button, int X, int Y)
     {
-        if (this.m_OnMouseUp != null)
+        if (this.OnMouseUp_ != null)
         {
             TOnVideoMouseUpDownEventArgs EventData = new TOnVideoMouseUpDownEventArgs();
             EventData.sender = Sender;
@@ -1108,7 +1107,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.button = Button;
             EventData.x = X;
             EventData.y = Y;
-            this.m_OnMouseUp(this, EventData);
+            this.OnMouseUp_(this, EventData);
         }
     }
     /// <summary>
@@ -1116,7 +1115,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnMouseWheelCb(int Object, int Sender, int VideoWindow, bool DirectionUp, int X, int Y)
     {
-        if (this.m_OnMouseWheel != null)
+        if (this.OnMouseWheel_ != null)
         {
             TOnMouseWheelEventArgs EventData = new TOnMouseWheelEventArgs();
             EventData.sender = Sender;
@@ -1124,15 +1123,15 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.directionUp = DirectionUp;
             EventData.x = X;
             EventData.y = Y;
-            this.m_OnMouseWheel(this, EventData);
+            this.OnMouseWheel_(this, EventData);
         }
     }
     void OnNoVideoDevicesCb(int Object, int Sender)
     {
-        if (this.m_OnNoVideoDevices != null)
+        if (this.OnNoVideoDevices_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnNoVideoDevices(this, EventData);
+            this.OnNoVideoDevices_(this, EventData);
         }
     }
     /// <summary>
@@ -1140,36 +1139,36 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnPlayerBufferingDataCb(int Object, int Sender, bool StartingToBuffer)
     {
-        if (this.m_OnPlayerBufferingData != null)
+        if (this.OnPlayerBufferingData_ != null)
         {
             TOnPlayerBufferingDataEventArgs EventData = new TOnPlayerBufferingDataEventArgs();
             EventData.sender = Sender;
             EventData.startingToBuffer = StartingToBuffer;
-            this.m_OnPlayerBufferingData(this, EventData);
+            this.OnPlayerBufferingData_(this, EventData);
         }
     }
     void OnPlayerEndOfPlaylistCb(int Object, int Sender)
     {
-        if (this.m_OnPlayerEndOfPlaylist != null)
+        if (this.OnPlayerEndOfPlaylist_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnPlayerEndOfPlaylist(this, EventData);
+            this.OnPlayerEndOfPlaylist_(this, EventData);
         }
     }
     void OnPlayerEndOfStreamCb(int Object, int Sender)
     {
-        if (this.m_OnPlayerEndOfStream != null)
+        if (this.OnPlayerEndOfStream_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnPlayerEndOfStream(this, EventData);
+            this.OnPlayerEndOfStream_(this, EventData);
         }
     }
     void OnPlayerOpenedCb(int Object, int Sender)
     {
-        if (this.m_OnPlayerOpened != null)
+        if (this.OnPlayerOpened_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnPlayerOpened(this, EventData);
+            this.OnPlayerOpened_(this, EventData);
         }
     }
     /// <summary>
@@ -1177,13 +1176,13 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnPlayerStateChangedCb(int Object, int Sender, TPlayerState OldPlayerState, TPlayerState NewPlayerState)
     {
-        if (this.m_OnPlayerStateChanged != null)
+        if (this.OnPlayerStateChanged_ != null)
         {
             TOnPlayerStateChangedEventArgs EventData = new TOnPlayerStateChangedEventArgs();
             EventData.sender = Sender;
             EventData.oldPlayerState = OldPlayerState;
             EventData.newPlayerState = NewPlayerState;
-            this.m_OnPlayerStateChanged(this, EventData);
+            this.OnPlayerStateChanged_(this, EventData);
         }
     }
     /// <summary>
@@ -1192,22 +1191,22 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnPlayerUpdateTrackbarPositionCb(int Object, int Sender, uint FrameNumber, long FrameTime, int FrameId)
     {
-        if (this.m_OnPlayerUpdateTrackbarPosition != null)
+        if (this.OnPlayerUpdateTrackbarPosition_ != null)
         {
             TOnFrameProgressEventArgs EventData = new TOnFrameProgressEventArgs();
             EventData.sender = Sender;
             EventData.frameNumber = FrameNumber;
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
-            this.m_OnPlayerUpdateTrackbarPosition(this, EventData);
+            this.OnPlayerUpdateTrackbarPosition_(this, EventData);
         }
     }
     void OnPreviewStartedCb(int Object, int Sender)
     {
-        if (this.m_OnPreviewStarted != null)
+        if (this.OnPreviewStarted_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.m_OnPreviewStarted(this, EventData);
+            this.OnPreviewStarted_(this, EventData);
         }
     }
     /// <summary>
@@ -1217,7 +1216,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
     /// </summary>
     void OnRawAudioSampleCb(int Object, int Sender, int pSampleBuffer, int SampleBufferSize, int SampleDataLength, TFormatType FormatType, int pFormat, int pWaveFormatEx, long SampleStartTime, long SampleStopTime)
     {
-        if (this.m_OnRawAudioSample != null)
+        if (this.OnRawAudioSample_ != null)
         {
             TOnRawAudioSampleEventArgs EventData = new TOnRawAudioSampleEventArgs();
             EventData.sender = Sender;
@@ -1231,7 +1230,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.sampleStopTime = SampleStopTime;
             // Invoked synchronously on the engine's calling thread. The engine waits until every
             // handler returns before it continues.
-            this.m_OnRawAudioSample(this, EventData);
+            this.OnRawAudioSample_(this, EventData);
         }
     }
     #endregion

@@ -38,7 +38,7 @@ private void OnRawVideoSampleCb(
 {
   // The event args are built only when someone is subscribed. The Object argument is never
   // forwarded; only Sender reaches the handler.
-  if (OnRawVideoSample != null)
+  if (OnRawVideoSample_ != null)
   {
     TOnRawVideoSampleEventArgs e = new TOnRawVideoSampleEventArgs();
     e.sender = Sender;
@@ -54,7 +54,7 @@ private void OnRawVideoSampleCb(
     e.sampleStartTime = SampleStartTime;
     e.sampleStopTime = SampleStopTime;
 
-    OnRawVideoSample(this, e);
+    OnRawVideoSample_(this, e);
   } // endif != null
 }
 
@@ -66,13 +66,13 @@ private void OnRecordingCompletedCb(
 {
   // Handlers run on whatever thread the engine calls back on; nothing here marshals the call to
   // the UI thread.
-  if (OnRecordingCompleted != null)
+  if (OnRecordingCompleted_ != null)
   {
     TOnRecordingCompletedEventArgs e = new TOnRecordingCompletedEventArgs();
     e.sender = Sender;
     e.fileName = FileName;
     e.success = Success;
-    OnRecordingCompleted(this, e);
+    OnRecordingCompleted_(this, e);
   } // endif != null
 
 }
@@ -245,9 +245,9 @@ private void OnRecordingPausedCb(
 {
   // Events without a payload get a fresh EventArgs, so handlers cannot tell which Sender raised
   // them.
-  if (OnRecordingPaused != null)
+  if (OnRecordingPaused_ != null)
   {
-    OnRecordingPaused(this, new EventArgs());
+    OnRecordingPaused_(this, new EventArgs());
   } // endif != null
 }
 
@@ -255,9 +255,9 @@ private void OnRecordingReadyToStartCb(
     Int32 Object,
     Int32 Sender)
 {
-  if (OnRecordingReadyToStart != null)
+  if (OnRecordingReadyToStart_ != null)
   {
-    OnRecordingReadyToStart(this, new EventArgs());
+    OnRecordingReadyToStart_(this, new EventArgs());
   } // endif != null
 }
 
@@ -266,12 +266,12 @@ private void OnRecordingStartedCb(
     Int32 Sender,
     [MarshalAs(UnmanagedType.LPWStr)] string FileName)
 {
-  if (OnRecordingStarted != null)
+  if (OnRecordingStarted_ != null)
   {
     TOnFileNotificationEventArgs e = new TOnFileNotificationEventArgs();
     e.sender = Sender;
     e.fileName = FileName;
-    OnRecordingStarted(this, e);
+    OnRecordingStarted_(this, e);
   } // endif != null
 
 }
@@ -283,14 +283,14 @@ private void OnReencodingCompletedCb(
     string DestFile,
     bool Success)
 {
-  if (OnReencodingCompleted != null)
+  if (OnReencodingCompleted_ != null)
   {
     TOnSourceFileToDestFileCompletedEventArgs e = new TOnSourceFileToDestFileCompletedEventArgs();
     e.sender = Sender;
     e.sourceFile = SourceFile;
     e.destFile = DestFile;
     e.success = Success;
-    OnReencodingCompleted(this, e);
+    OnReencodingCompleted_(this, e);
   } // endif != null
 }
 
@@ -301,14 +301,14 @@ private void OnReencodingProgressCb(
     Int64 Position,
     Int64 Duration)
 {
-  if (OnReencodingProgress != null)
+  if (OnReencodingProgress_ != null)
   {
     TOnProgressEventArgs e = new TOnProgressEventArgs();
     e.sender = Sender;
     e.percent = Percent;
     e.position = Position;
     e.duration = Duration;
-    OnReencodingProgress(this, e);
+    OnReencodingProgress_(this, e);
   } // endif != null
 }
 
@@ -318,13 +318,13 @@ private void OnReencodingStartedCb(
     string SourceFile,
     string DestFile)
 {
-  if (OnReencodingStarted != null)
+  if (OnReencodingStarted_ != null)
   {
     TOnSourceFileToDestFileStartedEventArgs e = new TOnSourceFileToDestFileStartedEventArgs();
     e.sender = Sender;
     e.sourceFile = SourceFile;
     e.destFile = DestFile;
-    OnReencodingStarted(this, e);
+    OnReencodingStarted_(this, e);
   } // endif != null
 }
 
@@ -332,9 +332,9 @@ private void OnReinitializingCb(
     Int32 Object,
     Int32 Sender)
 {
-  if (OnReinitializing != null)
+  if (OnReinitializing_ != null)
   {
-    OnReinitializing(this, new EventArgs());
+    OnReinitializing_(this, new EventArgs());
   } // endif != null
 }
 
@@ -344,13 +344,13 @@ private void OnResizeVideoCb(
     Int32 SourceWidth,
     Int32 SourceHeight)
 {
-  if (OnResizeVideo != null)
+  if (OnResizeVideo_ != null)
   {
     TOnResizeVideoEventArgs e = new TOnResizeVideoEventArgs();
     e.sender = Sender;
     e.sourceWidth = SourceWidth;
     e.sourceHeight = SourceHeight;
-    OnResizeVideo(this, e);
+    OnResizeVideo_(this, e);
   } // endif != null
 }
 
@@ -363,13 +363,13 @@ private void OnThirdPartyFilterConnectedCb(
     TThirdPartyFilterList Location,
     uint Intf)
 {
-  if (OnThirdPartyFilterConnected != null)
+  if (OnThirdPartyFilterConnected_ != null)
   {
     TOnThirdPartyFilterConnectedEventArgs e = new TOnThirdPartyFilterConnectedEventArgs();
     e.sender = Sender;
     e.location = Location;
     e.intf = Intf;
-    OnThirdPartyFilterConnected(this, e);
+    OnThirdPartyFilterConnected_(this, e);
   } // endif != null
 }
 
@@ -377,9 +377,9 @@ private void OnTVChannelScanCompletedCb(
     Int32 Object,
     Int32 Sender)
 {
-  if (OnTVChannelScanCompleted != null)
+  if (OnTVChannelScanCompleted_ != null)
   {
-    OnTVChannelScanCompleted(this, new EventArgs());
+    OnTVChannelScanCompleted_(this, new EventArgs());
   } // endif != null
 }
 
@@ -389,13 +389,13 @@ private void OnTVChannelScanStartedCb(
     Int32 MinChannel,
     Int32 MaxChannel)
 {
-  if (OnTVChannelScanStarted != null)
+  if (OnTVChannelScanStarted_ != null)
   {
     TOnTVChannelScanStartedEventArgs e = new TOnTVChannelScanStartedEventArgs();
     e.sender = Sender;
     e.minChannel = MinChannel;
     e.maxChannel = MaxChannel;
-    OnTVChannelScanStarted(this, e);
+    OnTVChannelScanStarted_(this, e);
   } // endif != null
 }
 
@@ -413,7 +413,7 @@ private void OnTVChannelSelectedCb(
     Int32 TunerVideoFrequency,
     Int32 TunerAudioFrequency)
 {
-  if (OnTVChannelSelected != null)
+  if (OnTVChannelSelected_ != null)
   {
     TOnTVChannelSelectedEventArgs e = new TOnTVChannelSelectedEventArgs();
     e.sender = Sender;
@@ -423,7 +423,7 @@ private void OnTVChannelSelectedCb(
     e.overriddenVideoFrequency = OverriddenVideoFrequency;
     e.tunerVideoFrequency = TunerVideoFrequency;
     e.tunerAudioFrequency = TunerAudioFrequency;
-    OnTVChannelSelected(this, e);
+    OnTVChannelSelected_(this, e);
   } // endif != null
 }
 
@@ -441,7 +441,7 @@ private void OnVideoCompressionSettingsCb(
     Int32 DefaultWindowSize,
     Int32 DefaultDataRate)
 {
-  if (OnVideoCompressionSettings != null)
+  if (OnVideoCompressionSettings_ != null)
   {
     TOnVideoCompressionSettingsEventArgs e = new TOnVideoCompressionSettingsEventArgs();
     e.sender = Sender;
@@ -455,7 +455,7 @@ private void OnVideoCompressionSettingsCb(
     e.defaultQuality = DefaultQuality;
     e.defaultWindowSize = DefaultWindowSize;
     e.defaultDataRate = DefaultDataRate;
-    OnVideoCompressionSettings(this, e);
+    OnVideoCompressionSettings_(this, e);
   } // endif != null
 }
 
@@ -463,9 +463,9 @@ private void OnVideoDeviceSelectedCb(
     Int32 Object,
     Int32 Sender)
 {
-  if (OnVideoDeviceSelected != null)
+  if (OnVideoDeviceSelected_ != null)
   {
-    OnVideoDeviceSelected(this, new EventArgs());
+    OnVideoDeviceSelected_(this, new EventArgs());
   } // endif != null
 }
 
@@ -477,12 +477,12 @@ private void OnVideoFromBitmapsNextFrameNeededCb(
     Int32 Sender,
     bool FirstSample)
 {
-  if (OnVideoFromBitmapsNextFrameNeeded != null)
+  if (OnVideoFromBitmapsNextFrameNeeded_ != null)
   {
     TOnVideoFromBitmapsNextFrameNeededEventArgs e = new TOnVideoFromBitmapsNextFrameNeededEventArgs();
     e.sender = Sender;
     e.firstSample = FirstSample;
-    OnVideoFromBitmapsNextFrameNeeded(this, e);
+    OnVideoFromBitmapsNextFrameNeeded_(this, e);
   } // endif != null
 }
 

@@ -464,6 +464,121 @@ namespace VidGrab {
 		jpBestQuality			,
 		jpBestSpeed				,
 	};
+	public enum TLogType
+	{
+	};
+	public enum TLogoLayout
+	{
+	};
+	public enum TMiscDeviceControl
+	{
+	};
+	public enum TMouseButton
+	{
+	};
+	public enum TMpegStreamType
+	{
+	};
+	public enum TMultiplexedRole
+	{
+	};
+	public enum TNetworkStreaming
+	{
+	};
+	public enum TNetworkStreamingType
+	{
+	};
+	public enum TNotificationMethod
+	{
+	};
+	public enum TPlayerState
+	{
+		psPlaying			,
+		psStopped			,
+		psPaused			,
+		psClosed			,
+	};
+	public enum TPlaylist
+	{
+	};
+	public enum TRGBSelector
+	{
+	};
+	public enum TRawSampleCaptureLocation
+	{
+	};
+	public enum TRecordingMethod
+	{
+	};
+	public enum TRecordingSize
+	{
+	};
+	public enum TRecordingTimer
+	{
+	};
+	public enum TSyncPreview
+	{
+	};
+	public enum TSynchronizationRole
+	{
+	};
+	public enum TTVChannelInfo
+	{
+	};
+	public enum TTextOverlayAlign
+	{
+	};
+	public enum TThirdPartyFilterList
+	{
+	};
+	public enum TThreadPriority
+	{
+	};
+	public enum TTrackbarAction
+	{
+	};
+	public enum TTriState
+	{
+	};
+	public enum TTunerInputType
+	{
+	};
+	public enum TTunerMode
+	{
+	};
+	public enum TVMR9ImageAdjustment
+	{
+	};
+	public enum TVUMeterSetting
+	{
+	};
+	public enum TVideoControl
+	{
+	};
+	public enum TVideoDeinterlacing
+	{
+	};
+	public enum TVideoQuality
+	{
+	};
+	public enum TVideoRenderer
+	{
+	};
+	public enum TVideoRendererExternal
+	{
+	};
+	public enum TVideoRotation
+	{
+	};
+	public enum TVideoSource
+	{
+	};
+	public enum TVuMeter
+	{
+	};
+	public enum TWebcamStillCaptureButton
+	{
+	};
 	#endregion
 	#region Event Notification Classes
 	/// <summary>

@@ -266,6 +266,8 @@ namespace VidGrab
 
 namespace VidGrabNoForm
 {
+	using VidGrab;
+
 	/// <summary>
 	/// Event data records carry plain public fields rather than properties, so a handler can read
 	/// and overwrite any of them.

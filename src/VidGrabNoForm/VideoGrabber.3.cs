@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Diagnostics.CodeAnalysis;
+using VidGrab;
 
 namespace VidGrabNoForm
 {

@@ -2,6 +2,7 @@ using System;
 using System.Security;
 using System.Windows.Forms;
 using System.Text;
+using VidGrab;
 
 namespace VidGrabNoForm
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
+using VidGrab;
 
 namespace VidGrabNoForm
 {
@@ -11,14 +12,14 @@ namespace VidGrabNoForm
             // Each callback below returns without doing anything when nobody is subscribed, so the
             // engine can fire freely. The engine's Object argument is never forwarded to
             // subscribers.
-            if (m_OnAudioDeviceSelectedHandler != null)
+            if (OnAudioDeviceSelected_ != null)
             {
                 // A new args instance is created per notification, so subscribers never share
                 // state between calls through it.
                 EventArgs e = new EventArgs();
                 // Plain EventArgs carries no fields, so the engine's Sender value is dropped here.
                 // Subscribers get only this wrapper as the sender.
-                m_OnAudioDeviceSelectedHandler(this, e);
+                OnAudioDeviceSelected_(this, e);
             }
         }
 
@@ -28,7 +29,7 @@ namespace VidGrabNoForm
         /// </summary>
         private void OnAudioPeakCb(Int32 Object, Int32 Sender, double Left_Percent, double Left_DB, double Right_Percent, double Right_DB)
         {
-            if (m_OnAudioPeakHandler != null)
+            if (OnAudioPeak_ != null)
             {
                 TOnAudioPeakEventArgs e = new TOnAudioPeakEventArgs();
                 // The engine's Sender id travels in the args. The sender argument of the event
@@ -38,7 +39,7 @@ namespace VidGrabNoForm
                 e.left_DB = Left_DB;
                 e.right_Percent = Right_Percent;
                 e.right_DB = Right_DB;
-                m_OnAudioPeakHandler(this, e);
+                OnAudioPeak_(this, e);
             }
         }
 
@@ -50,7 +51,7 @@ namespace VidGrabNoForm
         /// </summary>
         private void OnAuthenticationNeededCb(Int32 Object, Int32 Sender, TAuthenticationType AuthenticationType, String Realm, String Server, ref String Username, ref String Password)
         {
-            if (m_OnAuthenticationNeededHandler != null)
+            if (OnAuthenticationNeeded_ != null)
             {
                 // A fresh args object per request keeps credentials from one authentication prompt
                 // from leaking into the next.
@@ -61,7 +62,7 @@ namespace VidGrabNoForm
                 e.server = Server;
                 e.username = Username;
                 e.password = Password;
-                m_OnAuthenticationNeededHandler(this, e);
+                OnAuthenticationNeeded_(this, e);
                 // Credentials are copied back only after every attached handler has returned. When
                 // several subscribers assign them, the last assignment is the one the engine
                 // receives.
@@ -77,7 +78,7 @@ namespace VidGrabNoForm
         /// </summary>
         private void OnAVIDurationUpdatedCb(Int32 Object, Int32 Sender, String FileName, UInt32 Frames, ref double FrameRate, ref Int64 Duration)
         {
-            if (m_OnAVIDurationUpdatedHandler != null)
+            if (OnAVIDurationUpdated_ != null)
             {
                 // Fresh args per update keep rate and duration values from a previous file out of
                 // this one.
@@ -87,7 +88,7 @@ namespace VidGrabNoForm
                 e.frames = Frames;
                 e.frameRate = FrameRate;
                 e.duration = Duration;
-                m_OnAVIDurationUpdatedHandler(this, e);
+                OnAVIDurationUpdated_(this, e);
                 // Both values are written back together after the handler returns. A subscriber
                 // that changes only one still returns the other unchanged.
                 FrameRate = e.frameRate;
@@ -97,18 +98,18 @@ namespace VidGrabNoForm
 
         private void OnBacktimedFramesCountReachedCb(Int32 Object, Int32 Sender)
         {
-            if (m_OnBacktimedFramesCountReachedHandler != null)
+            if (OnBacktimedFramesCountReached_ != null)
             {
                 // Like the other parameterless notifications, this one is raised with empty args.
                 // Subscribers learn only that the count was reached, not which source reached it.
                 EventArgs e = new EventArgs();
-                m_OnBacktimedFramesCountReachedHandler(this, e);
+                OnBacktimedFramesCountReached_(this, e);
             }
         }
 
         private void OnBitmapsLoadingProgressCb(Int32 Object, Int32 Sender, Int32 Percent, Int64 Position, Int64 Duration, String Comment)
         {
-            if (m_OnBitmapsLoadingProgressHandler != null)
+            if (OnBitmapsLoadingProgress_ != null)
             {
                 // Bitmap loading progress uses the commented progress args, which carry a
                 // free-text Comment on top of the usual percent, position and duration.
@@ -120,13 +121,13 @@ namespace VidGrabNoForm
                 e.position = Position;
                 e.duration = Duration;
                 e.comment = Comment;
-                m_OnBitmapsLoadingProgressHandler(this, e);
+                OnBitmapsLoadingProgress_(this, e);
             }
         }
 
         private void OnClientConnectionCb(Int32 Object, Int32 Sender, bool Connected, String ClientInfo)
         {
-            if (m_OnClientConnectionHandler != null)
+            if (OnClientConnection_ != null)
             {
                 // Connected distinguishes a client connecting from one disconnecting. ClientInfo
                 // is forwarded as the engine's text.
@@ -134,26 +135,26 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.connected = Connected;
                 e.clientInfo = ClientInfo;
-                m_OnClientConnectionHandler(this, e);
+                OnClientConnection_(this, e);
             }
         }
 
         private void OnColorKeyChangeCb(Int32 Object, Int32 Sender, Int32 ColorKey)
         {
-            if (m_OnColorKeyChangeHandler != null)
+            if (OnColorKeyChange_ != null)
             {
                 // ColorKey is forwarded as the engine's Int32 value without conversion to a color
                 // type.
                 TOnColorKeyChangeEventArgs e = new TOnColorKeyChangeEventArgs();
                 e.sender = Sender;
                 e.colorKey = ColorKey;
-                m_OnColorKeyChangeHandler(this, e);
+                OnColorKeyChange_(this, e);
             }
         }
 
         private void OnCopyPreallocDataCompletedCb(Int32 Object, Int32 Sender, String SourceFile, String DestFile, bool Success)
         {
-            if (m_OnCopyPreallocDataCompletedHandler != null)
+            if (OnCopyPreallocDataCompleted_ != null)
             {
                 // The completed args are raised whether Success is true or false, so subscribers
                 // must check success themselves.
@@ -162,13 +163,13 @@ namespace VidGrabNoForm
                 e.sourceFile = SourceFile;
                 e.destFile = DestFile;
                 e.success = Success;
-                m_OnCopyPreallocDataCompletedHandler(this, e);
+                OnCopyPreallocDataCompleted_(this, e);
             }
         }
 
         private void OnCopyPreallocDataProgressCb(Int32 Object, Int32 Sender, Int32 Percent, Int64 Position, Int64 Duration)
         {
-            if (m_OnCopyPreallocDataProgressHandler != null)
+            if (OnCopyPreallocDataProgress_ != null)
             {
                 // The plain progress args type is shared by the preallocated data copy and the
                 // preallocated file creation callbacks. A subscriber tells them apart only by the
@@ -178,13 +179,13 @@ namespace VidGrabNoForm
                 e.percent = Percent;
                 e.position = Position;
                 e.duration = Duration;
-                m_OnCopyPreallocDataProgressHandler(this, e);
+                OnCopyPreallocDataProgress_(this, e);
             }
         }
 
         private void OnCopyPreallocDataStartedCb(Int32 Object, Int32 Sender, String SourceFile, String DestFile)
         {
-            if (m_OnCopyPreallocDataStartedHandler != null)
+            if (OnCopyPreallocDataStarted_ != null)
             {
                 // The started notification carries both paths. The matching completed notification
                 // uses a separate args type that adds the success flag.
@@ -192,13 +193,13 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.sourceFile = SourceFile;
                 e.destFile = DestFile;
-                m_OnCopyPreallocDataStartedHandler(this, e);
+                OnCopyPreallocDataStarted_(this, e);
             }
         }
 
         private void OnCreatePreallocFileCompletedCb(Int32 Object, Int32 Sender, String FileName, bool Success)
         {
-            if (m_OnCreatePreallocFileCompletedHandler != null)
+            if (OnCreatePreallocFileCompleted_ != null)
             {
                 // Creation completion is reported with its Success flag either way. A failed
                 // creation still raises this event.
@@ -206,50 +207,50 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.fileName = FileName;
                 e.success = Success;
-                m_OnCreatePreallocFileCompletedHandler(this, e);
+                OnCreatePreallocFileCompleted_(this, e);
             }
         }
 
         private void OnCreatePreallocFileProgressCb(Int32 Object, Int32 Sender, Int32 Percent, Int64 Position, Int64 Duration)
         {
-            if (m_OnCreatePreallocFileProgressHandler != null)
+            if (OnCreatePreallocFileProgress_ != null)
             {
                 TOnProgressEventArgs e = new TOnProgressEventArgs();
                 e.sender = Sender;
                 e.percent = Percent;
                 e.position = Position;
                 e.duration = Duration;
-                m_OnCreatePreallocFileProgressHandler(this, e);
+                OnCreatePreallocFileProgress_(this, e);
             }
         }
 
         private void OnCreatePreallocFileStartedCb(Int32 Object, Int32 Sender, String FileName)
         {
-            if (m_OnCreatePreallocFileStartedHandler != null)
+            if (OnCreatePreallocFileStarted_ != null)
             {
                 // File creation start reuses the generic file notification args, which hold only
                 // the sender and the file name.
                 TOnFileNotificationEventArgs e = new TOnFileNotificationEventArgs();
                 e.sender = Sender;
                 e.fileName = FileName;
-                m_OnCreatePreallocFileStartedHandler(this, e);
+                OnCreatePreallocFileStarted_(this, e);
             }
         }
 
         private void OnDblClickCb(Int32 Object, Int32 Sender)
         {
-            if (m_OnDblClickHandler != null)
+            if (OnDblClick_ != null)
             {
                 // The double click is reported through the engine callback rather than a Windows
                 // Forms control event, and it carries no position or button data.
                 EventArgs e = new EventArgs();
-                m_OnDblClickHandler(this, e);
+                OnDblClick_(this, e);
             }
         }
 
         private void OnDeviceArrivalOrRemovalCb(Int32 Object, Int32 Sender, bool IsDeviceArrival, bool IsVideoDevice, String DeviceName, Int32 DeviceIndex)
         {
-            if (m_OnDeviceArrivalOrRemovalHandler != null)
+            if (OnDeviceArrivalOrRemoval_ != null)
             {
                 // One event covers both arrival and removal, for audio as well as video devices.
                 // IsDeviceArrival and IsVideoDevice tell the four cases apart. DeviceName and
@@ -260,24 +261,24 @@ namespace VidGrabNoForm
                 e.isVideoDevice = IsVideoDevice;
                 e.deviceName = DeviceName;
                 e.deviceIndex = DeviceIndex;
-                m_OnDeviceArrivalOrRemovalHandler(this, e);
+                OnDeviceArrivalOrRemoval_(this, e);
             }
         }
 
         private void OnDeviceLostCb(Int32 Object, Int32 Sender)
         {
-            if (m_OnDeviceLostHandler != null)
+            if (OnDeviceLost_ != null)
             {
                 // The fully qualified name is the same System.EventArgs type used by the other
                 // parameterless callbacks.
                 System.EventArgs e = new System.EventArgs();
-                m_OnDeviceLostHandler(this, e);
+                OnDeviceLost_(this, e);
             }
         }
 
         private void OnDirectNetworkStreamingHostUrlCb(Int32 Object, Int32 Sender, String HostUrl, String HostName, Int32 HostPort)
         {
-            if (m_OnDirectNetworkStreamingHostUrlHandler != null)
+            if (OnDirectNetworkStreamingHostUrl_ != null)
             {
                 // HostUrl, HostName and HostPort are forwarded separately as received. Nothing
                 // here builds one from the others.
@@ -286,18 +287,18 @@ namespace VidGrabNoForm
                 e.hostUrl = HostUrl;
                 e.hostName = HostName;
                 e.hostPort = HostPort;
-                m_OnDirectNetworkStreamingHostUrlHandler(this, e);
+                OnDirectNetworkStreamingHostUrl_(this, e);
             }
         }
 
         private void OnDiskFullCb(Int32 Object, Int32 Sender)
         {
-            if (m_OnDiskFullHandler != null)
+            if (OnDiskFull_ != null)
             {
                 // Disk full is raised with empty args. Subscribers cannot tell from the event
                 // alone which file or recording triggered it.
                 EventArgs e = new EventArgs();
-                m_OnDiskFullHandler(this, e);
+                OnDiskFull_(this, e);
             }
         }
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
+using VidGrab;
 
 namespace VidGrabNoForm
 {
