@@ -13,6 +13,11 @@
 
 typedef uint16_t wchar;
 
+/* The values of the wrapper's TCurrentState, TPlayerState and TFrameCaptureDest that the stand-in uses. */
+enum { cs_Down, cs_Preview, cs_Recording, cs_Playback };
+enum { psPlaying, psStopped, psPaused, psClosed };
+enum { fc_BmpFile = 1 };
+
 typedef struct Value {
     char key[96];
     int64_t i;
@@ -150,7 +155,12 @@ int _CreateVideoGrabber(int h)
     instances = realloc(instances, (instanceCount + 1) * sizeof *instances);
     instances[instanceCount].live = 1;
     instances[instanceCount].values = NULL;
-    return ++instanceCount;
+    instanceCount++;
+    /* Nothing is selected and no clip is open until the caller says so. */
+    seti(instanceCount, "VideoDevice", 0, -1);
+    seti(instanceCount, "AudioDevice", 0, -1);
+    seti(instanceCount, "PlayerState", 0, psClosed);
+    return instanceCount;
 }
 
 void _DestroyVideoGrabber(int h)
@@ -178,7 +188,7 @@ void _DestroyVideoGrabber(int h)
 #define SETD(N) void _Set##N(int h, double v) { setd(h, #N, 0, v); }
 #define SETX(T, N) void _Set##N(int h, int i, T v) { seti(h, #N, i, v); }
 #define SETS(N) void _Set##N(int h, const wchar *v) { sets(h, #N, 0, v); }
-#define ON(N) void _SetOn##N(int h, void *cb) { setcb(h, #N, cb); }
+#define ON(N) void _SetOn##N(int h, void *cb) { setcb(h, "On" #N, cb); }
 
 GET(int, AdjustPixelAspectRatio)
 GET(int, AnalogVideoStandard)
@@ -214,10 +224,7 @@ GETS(AudioCompressorName)
 GETS(AudioCompressors)
 GET(int, AudioCompressorsCount)
 GET(int, AudioDevice)
-GETS(AudioDeviceName)
 GET(int, AudioDeviceRendering)
-GETS(AudioDevices)
-GET(int, AudioDevicesCount)
 GET(int, AudioFormat)
 GETS(AudioFormats)
 GET(int, AudioInput)
@@ -501,14 +508,9 @@ GET(int, VideoCompressorsCount)
 GET(int, VideoControlSettings)
 GET(int, VideoCursor)
 GET(int, VideoDevice)
-GETS(VideoDeviceName)
-GETS(VideoDevices)
-GET(int, VideoDevicesCount)
 GETS(VideoDevicesId)
 GET(int, VideoDoubleBuffered)
 GET(int, VideoFormat)
-GETS(VideoFormats)
-GET(int, VideoFormatsCount)
 GET(int, VideoFromImages_BitmapsSortedBy)
 GET(int, VideoFromImages_RepeatIndefinitely)
 GETS(VideoFromImages_SourceDirectory)
@@ -536,8 +538,6 @@ GET(int, VideoRenderer)
 GET(int, VideoRendererExternal)
 GET(int, VideoRendererExternalIndex)
 GET(int, VideoSize)
-GETS(VideoSizes)
-GET(int, VideoSizesCount)
 GET(int, VideoSource)
 GETS(VideoSource_FileOrURL)
 GET(int64_t, VideoSource_FileOrURL_StartTime)
@@ -583,7 +583,6 @@ SET(int, AssociateAudioAndVideoDevices)
 SET(int, AudioBalance)
 SET(int, AudioChannelRenderMode)
 SET(int, AudioCompressor)
-SET(int, AudioDevice)
 SET(int, AudioDeviceRendering)
 SET(int, AudioFormat)
 SET(int, AudioInput)
@@ -868,7 +867,6 @@ SET(int, VideoCompression_WindowSize)
 SET(int, VideoCompressor)
 SET(int, VideoControlSettings)
 SET(int, VideoCursor)
-SET(int, VideoDevice)
 SET(int, VideoDoubleBuffered)
 SET(int, VideoFormat)
 SET(int, VideoFromImages_BitmapsSortedBy)
@@ -909,17 +907,12 @@ SET(int, ZoomYCenter)
 
 /* Actions: each succeeds on a live instance and fails on a destroyed one. */
 void _About(int h) {  }
-int _AnalogVideoStandardIndex(int h, const wchar *value) { return 0; }
 void _ASFStreaming_GetAuthorizationList(int h, wchar **retString, int bufferSize) { copyout(retString, bufferSize, NULL); }
 void _ASFStreaming_GetConnectedClients(int h, wchar **retString, int bufferSize) { copyout(retString, bufferSize, NULL); }
 int _ASFStreaming_GetConnectedClientsCount(int h) { return 0; }
 int _ASFStreaming_ResetAuthorizations(int h) { return inst(h) != NULL; }
 int _ASFStreaming_SetAuthorization(int h, int allowed, const wchar *iP, const wchar *mask) { return inst(h) != NULL; }
 int _AssociateMultiplexedSlave(int h, int inputNumber, int slaveUniqueID) { return inst(h) != NULL; }
-int _AudioCompressorIndex(int h, const wchar *value) { return 0; }
-int _AudioDeviceIndex(int h, const wchar *value) { return 0; }
-int _AudioInputIndex(int h, const wchar *value) { return 0; }
-int _AudioRendererIndex(int h, const wchar *value) { return 0; }
 int _AVIDuration(int h, const wchar *aVIFile, int64_t *duration, int64_t *frameCount) { *duration = 0; *frameCount = 0; return inst(h) != NULL; }
 void _AVIHeaderInfo(int h, const wchar *aVIFile, int headerAttribute, wchar **value, int bufferSize) { copyout(value, bufferSize, NULL); }
 int _AVIInfo(int h, const wchar *aVIFile, int64_t *duration, int64_t *frameCount, int *videoWidth, int *videoHeight, double *videoFrameRateFps, int *avgBitRate, int *audioChannels, int *audioSamplesPerSec, int *audioBitsPerSample, wchar **videoCodec, wchar **audioCodec) { *duration = 0; *frameCount = 0; *videoWidth = 0; *videoHeight = 0; *videoFrameRateFps = 0; *avgBitRate = 0; *audioChannels = 0; *audioSamplesPerSec = 0; *audioBitsPerSample = 0; *videoCodec = wdup(NULL); *audioCodec = wdup(NULL); return inst(h) != NULL; }
@@ -932,10 +925,7 @@ int _CameraControlStep(int h, int setting) { return 0; }
 int _CameraControlValue(int h, int setting) { return 0; }
 int _Cancel(int h) { return inst(h) != NULL; }
 int _CanProcessMessages(int h) { return inst(h) != NULL; }
-int _CaptureFrameSyncTo(int h, int dest, const wchar *fileName) { return inst(h) != NULL; }
-int _CaptureFrameTo(int h, int dest, const wchar *fileName) { return inst(h) != NULL; }
 void _ClearHeaderAttributes(int h) {  }
-void _ClosePlayer(int h) {  }
 int _CreatePreallocCapFile(int h) { return inst(h) != NULL; }
 void _Display_SetLocation(int h, int windowLeft, int windowTop, int windowWidth, int windowHeight) {  }
 int _DrawBitmapOverFrame(int h, int bitmapHandle, int stretched, int leftLocation, int topLocation, int bmWidth, int bmHeight, int transparent, int useTransparentColor, int transparentColorValue, int alphaBlend, int alphaBlendValue, int chromaKey, int chromaKeyRGBColor, int chromaKeyLeewayPercent) { return inst(h) != NULL; }
@@ -944,10 +934,8 @@ double _DVDInfo(int h, const wchar *dVDRootDirectory, int dVDInfoType, int title
 int _EnableMultiplexedInput(int h, int inputNumber, int enable) { return inst(h) != NULL; }
 int _EnumerateWindows(int h) { return inst(h) != NULL; }
 void _FastForwardPlayer(int h) {  }
-int _FindIndexInListByName(int h, const wchar *list, const wchar *searchedString, int isSubString, int ignoreCase) { return 0; }
 int _GetFrameInfo(int h, int frameId, int frameInfoId) { return 0; }
 void _GetFrameInfoString(int h, int frameInfoStringId, wchar **value, int bufferSize) { copyout(value, bufferSize, NULL); }
-void _GetItemNameFromList(int h, const wchar *list, int itemIndex, wchar **value, int bufferSize) { copyout(value, bufferSize, NULL); }
 int _GetLastFrameAsHBITMAP(int h, int bufferIndex, int withOverlays, int srcLeftLocation, int srcTopLocation, int srcWidth, int srcHeight, int destWidth, int destHeight, int bitmapColorBitCount) { return 0; }
 void _GetLogString(int h, int value, wchar **value2, int bufferSize) { copyout(value2, bufferSize, NULL); }
 int _GetMiscDeviceControl(int h, int miscDeviceControl, int index) { return 0; }
@@ -963,7 +951,6 @@ int _GetVMR9ImageAdjustmentBounds(int h, int mainDisplay, int vMR9ControlSetting
 uint32_t _GetVUMeterSetting(int h, uint32_t channelIndex, int vUMeterSetting) { return 0; }
 int _GraphState(int h) { return 0; }
 int _IsAudioDeviceASoundCard(int h, int deviceIndex) { return inst(h) != NULL; }
-int _IsAudioDeviceConnected(int h, int deviceIndex) { return inst(h) != NULL; }
 int _IsAudioRendererConnected(int h, int rendererIndex) { return inst(h) != NULL; }
 int _IsCameraControlSettingAvailable(int h, int setting) { return inst(h) != NULL; }
 int _IsDialogAvailable(int h, int dialog) { return inst(h) != NULL; }
@@ -971,7 +958,6 @@ int _IsDirectX8OrHigherInstalled(int h) { return inst(h) != NULL; }
 int _IsDVDevice(int h, int index) { return inst(h) != NULL; }
 int _IsPlaylistActive(int h) { return inst(h) != NULL; }
 int _IsVideoControlModeAvailable(int h, int mode) { return inst(h) != NULL; }
-int _IsVideoDeviceConnected(int h, int deviceIndex) { return inst(h) != NULL; }
 int _IsVideoQualitySettingAvailable(int h, int setting) { return inst(h) != NULL; }
 int _IsVideoSignalDetected(int h, int detectConnexantBlueScreen, int detectCustomRGB, int customR, int customG, int customB, int useAsMaxValues) { return inst(h) != NULL; }
 int _IsVMR9ImageAdjustmentAvailable(int h, int mainDisplay) { return inst(h) != NULL; }
@@ -998,30 +984,21 @@ void _MotionDetector_SetGridSize(int h, int x, int y) {  }
 void _MotionDetector_ShowGridDialog(int h) {  }
 void _MotionDetector_TriggerNow(int h) {  }
 int _MotionDetector_UseThisReferenceSample(int h, int bitmap_, const wchar *bMPFile, const wchar *jPEGFile) { return inst(h) != NULL; }
-int _MultiplexerIndex(int h, const wchar *value) { return 0; }
 void _NotifyPlayerTrackbarAction(int h, int trackbarAction) {  }
 int _OpenDVD(int h) { return inst(h) != NULL; }
-int _OpenPlayer(int h) { return inst(h) != NULL; }
 int _OpenPlayerAtFramePositions(int h, int64_t startFrame, int64_t stopFrame, int keepBounds, int closeAndReopenIfAlreadyOpened) { return inst(h) != NULL; }
 int _OpenPlayerAtTimePositions(int h, int64_t startTime, int64_t stopTime, int keepBounds, int closeAndReopenIfAlreadyOpened) { return inst(h) != NULL; }
-void _PausePlayer(int h) {  }
-int _PausePreview(int h) { return inst(h) != NULL; }
-int _PauseRecording(int h) { return inst(h) != NULL; }
 int _PlayerFrameStep(int h, int frameCount) { return inst(h) != NULL; }
 int _Playlist(int h, int playlistAction, const wchar *videoClip) { return inst(h) != NULL; }
 int _PutMiscDeviceControl(int h, int miscDeviceControl, int index, int value) { return inst(h) != NULL; }
 uint32_t _RecordingKBytesWrittenToDisk(int h) { return 0; }
-int _RecordToNewFileNow(int h, const wchar *newRecordingFileName, int resetStreamTime) { return inst(h) != NULL; }
 int _ReencodeVideoClip(int h, const wchar *sourceVideoClip, const wchar *newVideoClip, int includeVideoStream, int includeAudioStream, int useFrameGrabber, int useCurrentVideoCompressor, int useCurrentAudioCompressor) { return inst(h) != NULL; }
 void _RefreshDevicesAndCompressorsLists(int h) {  }
 void _RefreshPlayerOverlays(int h) {  }
 int _ResetPreview(int h) { return inst(h) != NULL; }
 int _ResetVideoDeviceSettings(int h) { return inst(h) != NULL; }
-int _ResumePreview(int h) { return inst(h) != NULL; }
-int _ResumeRecording(int h) { return inst(h) != NULL; }
 void _RetrieveInitialXYAfterRotation(int h, int x, int y, int *originalX, int *originalY) {  }
 void _RewindPlayer(int h) {  }
-void _RunPlayer(int h) {  }
 void _RunPlayerBackwards(int h) {  }
 int _ScreenRecordingUsingCoordinates(int h, int functionEnabled, int scLeft, int scTop, int scWidth, int scHeight) { return inst(h) != NULL; }
 int _SendCameraCommand(int h, int pan, int tilt, int relative) { return inst(h) != NULL; }
@@ -1056,14 +1033,8 @@ int _SetWindowTransparency(int h, int wndHandle, int useColorKey, int useAlpha, 
 int _ShowDialog(int h, int dialog) { return inst(h) != NULL; }
 int _StartAudioRecording(int h) { return inst(h) != NULL; }
 int _StartAudioRendering(int h) { return inst(h) != NULL; }
-int _StartPreview(int h) { return inst(h) != NULL; }
-int _StartRecording(int h) { return inst(h) != NULL; }
 int _StartReencoding(int h) { return inst(h) != NULL; }
 int _StartSynchronized(int h) { return inst(h) != NULL; }
-int _Stop(int h) { return inst(h) != NULL; }
-void _StopPlayer(int h) {  }
-void _StopPreview(int h) {  }
-void _StopRecording(int h) {  }
 int _StopReencoding(int h) { return inst(h) != NULL; }
 int _TextOverlay_CreateCustomFont(int h, int fHeight, int fWidth, int fEscapement, int fOrientation, int fWeight, int fItalic, int fUnderline, int fStrikeOut, uint32_t fCharSet, uint32_t fOutputPrecision, uint32_t fClipPrecision, uint32_t fQuality, uint32_t fPitchAndFamily, const wchar *fontFacename) { return inst(h) != NULL; }
 int _ThirdPartyFilter_AddToList(int h, int location, const wchar *gUIDString, const wchar *optionalDLLFilePath, const wchar *filterName, int enable, int canSaveFilterState) { return inst(h) != NULL; }
@@ -1085,17 +1056,364 @@ int _VDECGetVCRHorizontalLocking(int h, int *plVCRHorizontalLocking) { *plVCRHor
 int _VDECPutOutputEnable(int h, int lOutputEnable) { return inst(h) != NULL; }
 int _VDECPutTVFormat(int h, int lAnalogVideoStandard) { return inst(h) != NULL; }
 int _VDECPutVCRHorizontalLocking(int h, int lVCRHorizontalLocking) { return inst(h) != NULL; }
-int _VideoCompressorIndex(int h, const wchar *value) { return 0; }
-int _VideoDeviceIndex(int h, const wchar *value) { return 0; }
-int _VideoFormatIndex(int h, const wchar *value) { return 0; }
 int _VideoFromImages_CreateSetOfBitmaps(int h) { return inst(h) != NULL; }
-int _VideoInputIndex(int h, const wchar *value) { return 0; }
 int _VideoQualityAuto(int h, int setting) { return inst(h) != NULL; }
 int _VideoQualityDefault(int h, int setting) { return 0; }
 int _VideoQualityMax(int h, int setting) { return 0; }
 int _VideoQualityMin(int h, int setting) { return 0; }
 int _VideoQualityStep(int h, int setting) { return 0; }
 int _VideoQualityValue(int h, int setting) { return 0; }
-int _VideoSizeIndex(int h, const wchar *value) { return 0; }
-int _VideoSubtypeIndex(int h, const wchar *value) { return 0; }
 int _WriteScriptCommand(int h, const wchar *scriptType, const wchar *scriptArgument) { return inst(h) != NULL; }
+
+/* ---- Devices, preview, recording, playback and frame capture ----
+ * The stand-in has one video device and one audio device. Everything happens synchronously, on the
+ * calling thread, inside the call that causes it; each event goes to the callback that the
+ * wrapper registered with _SetOnXxx, with the instance's handle as Object and Sender. */
+
+static const wchar VIDEO_DEVICES[] = u"Stand-in Video Device";
+static const wchar AUDIO_DEVICES[] = u"Stand-in Audio Device";
+static const wchar VIDEO_SIZES[] = u"320x240\n640x480\n1280x720";
+static const wchar VIDEO_FORMATS[] = u"RGB24\nYUY2\nMJPG";
+
+typedef void (*Event)(int, int);
+typedef void (*TextEvent)(int, int, const wchar *);
+typedef void (*TextResultEvent)(int, int, const wchar *, int);
+typedef void (*SizeEvent)(int, int, int, int);
+typedef void (*StateEvent)(int, int, int, int);
+typedef void (*FrameCaptureEvent)(int, int, int, int, int, uint32_t, int64_t, int, const wchar *, int, int);
+
+#define FIRE(h, N, T, ...) do { T cb_ = (T)getcb(h, "On" #N); if (cb_) cb_(h, h, ##__VA_ARGS__); } while (0)
+
+static int wlower(wchar c)
+{
+    return c >= 'A' && c <= 'Z' ? c + 32 : c;
+}
+
+/* The index of name among the lines of list, -1 when absent. */
+static int findinlist(const wchar *list, const wchar *name, int isSubString, int ignoreCase)
+{
+    size_t n = wlen(name), start = 0, end, i, j;
+    int index = 0;
+    if (!list || !*list || !name)
+        return -1;
+    for (;; index++) {
+        for (end = start; list[end] && list[end] != '\n'; end++)
+            ;
+        for (i = start; i + n <= end; i++) {
+            for (j = 0; j < n && (ignoreCase ? wlower(list[i + j]) == wlower(name[j]) : list[i + j] == name[j]); j++)
+                ;
+            if (j == n && (isSubString || end - start == n))
+                return index;
+            if (!isSubString)
+                break;
+        }
+        if (!list[end])
+            return -1;
+        start = end + 1;
+    }
+}
+
+/* Copies line index of list into the caller's buffer; empty text when there is no such line. */
+static void iteminlist(const wchar *list, int index, wchar **buf, int size)
+{
+    wchar *item;
+    size_t start = 0, end;
+    for (; list && index >= 0; index--) {
+        for (end = start; list[end] && list[end] != '\n'; end++)
+            ;
+        if (index == 0) {
+            item = calloc(end - start + 1, sizeof(wchar));
+            memcpy(item, list + start, (end - start) * sizeof(wchar));
+            copyout(buf, size, item);
+            free(item);
+            return;
+        }
+        if (!list[end])
+            break;
+        start = end + 1;
+    }
+    copyout(buf, size, NULL);
+}
+
+static int countlist(const wchar *list)
+{
+    int count = list && *list ? 1 : 0;
+    for (; list && *list; list++)
+        count += *list == '\n';
+    return count;
+}
+
+static char *utf8(const wchar *s)
+{
+    size_t n = wlen(s), k = 0, i;
+    char *r = malloc(n * 3 + 1);
+    for (i = 0; i < n; i++) {
+        unsigned c = s[i];
+        if (c < 0x80) {
+            r[k++] = (char)c;
+        } else if (c < 0x800) {
+            r[k++] = (char)(0xC0 | c >> 6);
+            r[k++] = (char)(0x80 | (c & 0x3F));
+        } else {
+            r[k++] = (char)(0xE0 | c >> 12);
+            r[k++] = (char)(0x80 | (c >> 6 & 0x3F));
+            r[k++] = (char)(0x80 | (c & 0x3F));
+        }
+    }
+    r[k] = 0;
+    return r;
+}
+
+static int fileexists(const wchar *name)
+{
+    char *path = utf8(name);
+    FILE *f = wlen(name) ? fopen(path, "rb") : NULL;
+    free(path);
+    if (f)
+        fclose(f);
+    return f != NULL;
+}
+
+/* Creates (or empties) the file; the stand-in writes no media into it. */
+static int createfile(const wchar *name)
+{
+    char *path = utf8(name);
+    FILE *f = wlen(name) ? fopen(path, "wb") : NULL;
+    free(path);
+    if (f)
+        fclose(f);
+    return f != NULL;
+}
+
+void _GetVideoDevices(int h, wchar **buf, int size) { copyout(buf, size, inst(h) ? VIDEO_DEVICES : NULL); }
+void _GetAudioDevices(int h, wchar **buf, int size) { copyout(buf, size, inst(h) ? AUDIO_DEVICES : NULL); }
+void _GetVideoSizes(int h, wchar **buf, int size) { copyout(buf, size, inst(h) ? VIDEO_SIZES : NULL); }
+void _GetVideoFormats(int h, wchar **buf, int size) { copyout(buf, size, inst(h) ? VIDEO_FORMATS : NULL); }
+int _GetVideoDevicesCount(int h) { return inst(h) ? countlist(VIDEO_DEVICES) : 0; }
+int _GetAudioDevicesCount(int h) { return inst(h) ? countlist(AUDIO_DEVICES) : 0; }
+int _GetVideoSizesCount(int h) { return inst(h) ? countlist(VIDEO_SIZES) : 0; }
+int _GetVideoFormatsCount(int h) { return inst(h) ? countlist(VIDEO_FORMATS) : 0; }
+int _VideoDeviceIndex(int h, const wchar *value) { return inst(h) ? findinlist(VIDEO_DEVICES, value, 0, 0) : -1; }
+int _AudioDeviceIndex(int h, const wchar *value) { return inst(h) ? findinlist(AUDIO_DEVICES, value, 0, 0) : -1; }
+int _VideoSizeIndex(int h, const wchar *value) { return inst(h) ? findinlist(VIDEO_SIZES, value, 0, 0) : -1; }
+int _VideoFormatIndex(int h, const wchar *value) { return inst(h) ? findinlist(VIDEO_FORMATS, value, 0, 0) : -1; }
+/* The stand-in has none of these: their lists stay empty. */
+int _AnalogVideoStandardIndex(int h, const wchar *value) { return findinlist(gets_(h, "AnalogVideoStandards", 0), value, 0, 0); }
+int _AudioCompressorIndex(int h, const wchar *value) { return findinlist(gets_(h, "AudioCompressors", 0), value, 0, 0); }
+int _AudioInputIndex(int h, const wchar *value) { return findinlist(gets_(h, "AudioInputs", 0), value, 0, 0); }
+int _AudioRendererIndex(int h, const wchar *value) { return findinlist(gets_(h, "AudioRenderers", 0), value, 0, 0); }
+int _MultiplexerIndex(int h, const wchar *value) { return findinlist(gets_(h, "Multiplexers", 0), value, 0, 0); }
+int _VideoCompressorIndex(int h, const wchar *value) { return findinlist(gets_(h, "VideoCompressors", 0), value, 0, 0); }
+int _VideoInputIndex(int h, const wchar *value) { return findinlist(gets_(h, "VideoInputs", 0), value, 0, 0); }
+int _VideoSubtypeIndex(int h, const wchar *value) { return findinlist(gets_(h, "VideoSubtypes", 0), value, 0, 0); }
+
+int _FindIndexInListByName(int h, const wchar *list, const wchar *searchedString, int isSubString, int ignoreCase)
+{
+    return inst(h) ? findinlist(list, searchedString, isSubString, ignoreCase) : -1;
+}
+
+void _GetItemNameFromList(int h, const wchar *list, int itemIndex, wchar **value, int bufferSize)
+{
+    iteminlist(inst(h) ? list : NULL, itemIndex, value, bufferSize);
+}
+
+int _IsVideoDeviceConnected(int h, int deviceIndex) { return inst(h) && deviceIndex >= 0 && deviceIndex < countlist(VIDEO_DEVICES); }
+int _IsAudioDeviceConnected(int h, int deviceIndex) { return inst(h) && deviceIndex >= 0 && deviceIndex < countlist(AUDIO_DEVICES); }
+
+void _GetVideoDeviceName(int h, wchar **buf, int size) { iteminlist(inst(h) ? VIDEO_DEVICES : NULL, geti(h, "VideoDevice", 0), buf, size); }
+void _GetAudioDeviceName(int h, wchar **buf, int size) { iteminlist(inst(h) ? AUDIO_DEVICES : NULL, geti(h, "AudioDevice", 0), buf, size); }
+
+void _SetVideoDevice(int h, int value)
+{
+    seti(h, "VideoDevice", 0, value);
+    if (_IsVideoDeviceConnected(h, value))
+        FIRE(h, VideoDeviceSelected, Event);
+}
+
+void _SetAudioDevice(int h, int value)
+{
+    seti(h, "AudioDevice", 0, value);
+    if (_IsAudioDeviceConnected(h, value))
+        FIRE(h, AudioDeviceSelected, Event);
+}
+
+int _StartPreview(int h)
+{
+    wchar size[16], *p = size;
+    int width = 0, height = 0;
+    if (!inst(h))
+        return 0;
+    if (!_IsVideoDeviceConnected(h, geti(h, "VideoDevice", 0))) {
+        FIRE(h, NoVideoDevices, Event);
+        return 0;
+    }
+    iteminlist(VIDEO_SIZES, geti(h, "VideoSize", 0), &p, 16);
+    for (p = size; *p >= '0' && *p <= '9'; p++)
+        width = width * 10 + (*p - '0');
+    for (p += *p == 'x'; *p >= '0' && *p <= '9'; p++)
+        height = height * 10 + (*p - '0');
+    seti(h, "CurrentState", 0, cs_Preview);
+    seti(h, "VideoWidth", 0, width);
+    seti(h, "VideoHeight", 0, height);
+    if (geti(h, "DisplayBoolProperties", 2)) {
+        seti(h, "DisplayLongProperties", 12, width);
+        seti(h, "DisplayLongProperties", 13, height);
+    }
+    FIRE(h, ResizeVideo, SizeEvent, width, height);
+    FIRE(h, PreviewStarted, Event);
+    return 1;
+}
+
+int _PausePreview(int h) { return geti(h, "CurrentState", 0) == cs_Preview; }
+int _ResumePreview(int h) { return geti(h, "CurrentState", 0) == cs_Preview; }
+
+static void completerecording(int h, int success)
+{
+    const wchar *name = gets_(h, "RecordingFileName", 0);
+    sets(h, "Last_Recording_FileName", 0, name);
+    seti(h, "IsRecordingPaused", 0, 0);
+    FIRE(h, RecordingCompleted, TextResultEvent, gets_(h, "Last_Recording_FileName", 0), success);
+}
+
+int _StartRecording(int h)
+{
+    if (!inst(h) || !createfile(gets_(h, "RecordingFileName", 0)))
+        return 0;
+    seti(h, "CurrentState", 0, cs_Recording);
+    FIRE(h, RecordingStarted, TextEvent, gets_(h, "RecordingFileName", 0));
+    return 1;
+}
+
+static int pauserecording(int h, int paused)
+{
+    if (geti(h, "CurrentState", 0) != cs_Recording)
+        return 0;
+    seti(h, "IsRecordingPaused", 0, paused);
+    FIRE(h, RecordingPaused, Event);
+    return 1;
+}
+
+int _PauseRecording(int h) { return pauserecording(h, 1); }
+int _ResumeRecording(int h) { return pauserecording(h, 0); }
+
+void _StopRecording(int h)
+{
+    if (geti(h, "CurrentState", 0) != cs_Recording)
+        return;
+    seti(h, "CurrentState", 0, cs_Down);
+    completerecording(h, 1);
+}
+
+int _RecordToNewFileNow(int h, const wchar *newRecordingFileName, int resetStreamTime)
+{
+    if (geti(h, "CurrentState", 0) != cs_Recording || !createfile(newRecordingFileName))
+        return 0;
+    completerecording(h, 1);
+    sets(h, "RecordingFileName", 0, newRecordingFileName);
+    FIRE(h, RecordingStarted, TextEvent, gets_(h, "RecordingFileName", 0));
+    return 1;
+}
+
+int _Stop(int h)
+{
+    if (!inst(h))
+        return 0;
+    if (geti(h, "CurrentState", 0) == cs_Recording)
+        completerecording(h, 1);
+    seti(h, "CurrentState", 0, cs_Down);
+    return 1;
+}
+
+void _StopPreview(int h)
+{
+    if (geti(h, "CurrentState", 0) == cs_Preview)
+        seti(h, "CurrentState", 0, cs_Down);
+}
+
+/* Moves the player to state and tells the wrapper, with the old and the new state. */
+static void playerstate(int h, int state)
+{
+    int old = (int)geti(h, "PlayerState", 0);
+    if (old == state)
+        return;
+    seti(h, "PlayerState", 0, state);
+    seti(h, "CurrentState", 0, state == psPlaying ? cs_Playback : cs_Down);
+    FIRE(h, PlayerStateChanged, StateEvent, old, state);
+}
+
+int _OpenPlayer(int h)
+{
+    if (!inst(h) || !fileexists(gets_(h, "PlayerFileName", 0)))
+        return 0;
+    playerstate(h, psStopped);
+    FIRE(h, PlayerOpened, Event);
+    return 1;
+}
+
+void _RunPlayer(int h)
+{
+    if (geti(h, "PlayerState", 0) != psClosed)
+        playerstate(h, psPlaying);
+}
+
+void _PausePlayer(int h)
+{
+    if (geti(h, "PlayerState", 0) == psPlaying)
+        playerstate(h, psPaused);
+}
+
+void _StopPlayer(int h)
+{
+    if (geti(h, "PlayerState", 0) != psClosed)
+        playerstate(h, psStopped);
+}
+
+void _ClosePlayer(int h)
+{
+    playerstate(h, psClosed);
+}
+
+/* A blank 24-bit BMP of width x height. */
+static int writebmp(const wchar *name, int width, int height)
+{
+    char *path = utf8(name);
+    FILE *f = wlen(name) ? fopen(path, "wb") : NULL;
+    int row = (width * 3 + 3) & ~3, y;
+    uint32_t imageSize = (uint32_t)row * height, fileSize = 54 + imageSize;
+    unsigned char header[54] = { 'B', 'M' }, *pixels = calloc(1, row ? row : 1);
+    free(path);
+    if (!f) {
+        free(pixels);
+        return 0;
+    }
+    memcpy(header + 2, &fileSize, 4);
+    header[10] = 54;
+    header[14] = 40;
+    memcpy(header + 18, &width, 4);
+    memcpy(header + 22, &height, 4);
+    header[26] = 1;
+    header[28] = 24;
+    memcpy(header + 34, &imageSize, 4);
+    fwrite(header, 1, 54, f);
+    for (y = 0; y < height; y++)
+        fwrite(pixels, 1, row, f);
+    free(pixels);
+    return fclose(f) == 0;
+}
+
+int _CaptureFrameTo(int h, int dest, const wchar *fileName)
+{
+    int width = (int)geti(h, "VideoWidth", 0), height = (int)geti(h, "VideoHeight", 0), success;
+    if (geti(h, "CurrentState", 0) == cs_Down)
+        return 0;
+    success = dest == fc_BmpFile && writebmp(fileName, width, height);
+    if (success)
+        sets(h, "Last_CaptureFrameTo_FileName", 0, fileName);
+    FIRE(h, FrameCaptureCompleted, FrameCaptureEvent, 0, width, height, 0, 0, dest, fileName, success, 0);
+    return success;
+}
+
+int _CaptureFrameSyncTo(int h, int dest, const wchar *fileName)
+{
+    return _CaptureFrameTo(h, dest, fileName);
+}
