@@ -41,6 +41,8 @@ static Instance *inst(int h)
     return h > 0 && h <= instanceCount && instances[h - 1].live ? &instances[h - 1] : NULL;
 }
 
+static int64_t geti(int h, const char *name, int index);
+
 static Value *slot(int h, const char *name, int index, int create)
 {
     Instance *in = inst(h);
@@ -48,6 +50,11 @@ static Value *slot(int h, const char *name, int index, int create)
     Value *v;
     if (!in)
         return NULL;
+    /* Text and image overlay values are kept per overlay, the one that the selector chooses. */
+    if (index == 0 && strncmp(name, "TextOverlay", 11) == 0 && strcmp(name, "TextOverlaySelector") != 0)
+        index = (int)geti(h, "TextOverlaySelector", 0);
+    else if (index == 0 && strncmp(name, "ImageOverlay", 12) == 0 && strcmp(name, "ImageOverlaySelector") != 0)
+        index = (int)geti(h, "ImageOverlaySelector", 0);
     snprintf(key, sizeof key, "%s#%d", name, index);
     for (v = in->values; v; v = v->next)
         if (strcmp(v->key, key) == 0)
@@ -852,7 +859,6 @@ SET(int, TextOverlayTransparent)
 SET(int, TranslateMouseCoordinates)
 SET(int, TunerFrequency)
 SET(int, TunerMode)
-SET(int, TVChannel)
 SET(int, TVCountryCode)
 SET(int, TVTunerInputType)
 SET(int, TVUseFrequencyOverrides)
@@ -907,26 +913,17 @@ SET(int, ZoomYCenter)
 
 /* Actions: each succeeds on a live instance and fails on a destroyed one. */
 void _About(int h) {  }
-void _ASFStreaming_GetAuthorizationList(int h, wchar **retString, int bufferSize) { copyout(retString, bufferSize, NULL); }
 void _ASFStreaming_GetConnectedClients(int h, wchar **retString, int bufferSize) { copyout(retString, bufferSize, NULL); }
 int _ASFStreaming_GetConnectedClientsCount(int h) { return 0; }
-int _ASFStreaming_ResetAuthorizations(int h) { return inst(h) != NULL; }
-int _ASFStreaming_SetAuthorization(int h, int allowed, const wchar *iP, const wchar *mask) { return inst(h) != NULL; }
 int _AssociateMultiplexedSlave(int h, int inputNumber, int slaveUniqueID) { return inst(h) != NULL; }
-int _AVIDuration(int h, const wchar *aVIFile, int64_t *duration, int64_t *frameCount) { *duration = 0; *frameCount = 0; return inst(h) != NULL; }
 void _AVIHeaderInfo(int h, const wchar *aVIFile, int headerAttribute, wchar **value, int bufferSize) { copyout(value, bufferSize, NULL); }
-int _AVIInfo(int h, const wchar *aVIFile, int64_t *duration, int64_t *frameCount, int *videoWidth, int *videoHeight, double *videoFrameRateFps, int *avgBitRate, int *audioChannels, int *audioSamplesPerSec, int *audioBitsPerSample, wchar **videoCodec, wchar **audioCodec) { *duration = 0; *frameCount = 0; *videoWidth = 0; *videoHeight = 0; *videoFrameRateFps = 0; *avgBitRate = 0; *audioChannels = 0; *audioSamplesPerSec = 0; *audioBitsPerSample = 0; *videoCodec = wdup(NULL); *audioCodec = wdup(NULL); return inst(h) != NULL; }
-void _AVIInfo2(int h, const wchar *aVIFile, int aVIInfoType, wchar **outputData, int bufferSize) { copyout(outputData, bufferSize, NULL); }
-int _CameraControlAuto(int h, int setting) { return inst(h) != NULL; }
 int _CameraControlDefault(int h, int setting) { return 0; }
 int _CameraControlMax(int h, int setting) { return 0; }
 int _CameraControlMin(int h, int setting) { return 0; }
 int _CameraControlStep(int h, int setting) { return 0; }
-int _CameraControlValue(int h, int setting) { return 0; }
 int _Cancel(int h) { return inst(h) != NULL; }
 int _CanProcessMessages(int h) { return inst(h) != NULL; }
 void _ClearHeaderAttributes(int h) {  }
-int _CreatePreallocCapFile(int h) { return inst(h) != NULL; }
 void _Display_SetLocation(int h, int windowLeft, int windowTop, int windowWidth, int windowHeight) {  }
 int _DrawBitmapOverFrame(int h, int bitmapHandle, int stretched, int leftLocation, int topLocation, int bmWidth, int bmHeight, int transparent, int useTransparentColor, int transparentColorValue, int alphaBlend, int alphaBlendValue, int chromaKey, int chromaKeyRGBColor, int chromaKeyLeewayPercent) { return inst(h) != NULL; }
 void _DualDisplay_SetLocation(int h, int windowLeft, int windowTop, int windowWidth, int windowHeight) {  }
@@ -953,9 +950,7 @@ int _GraphState(int h) { return 0; }
 int _IsAudioDeviceASoundCard(int h, int deviceIndex) { return inst(h) != NULL; }
 int _IsAudioRendererConnected(int h, int rendererIndex) { return inst(h) != NULL; }
 int _IsCameraControlSettingAvailable(int h, int setting) { return inst(h) != NULL; }
-int _IsDialogAvailable(int h, int dialog) { return inst(h) != NULL; }
 int _IsDirectX8OrHigherInstalled(int h) { return inst(h) != NULL; }
-int _IsDVDevice(int h, int index) { return inst(h) != NULL; }
 int _IsPlaylistActive(int h) { return inst(h) != NULL; }
 int _IsVideoControlModeAvailable(int h, int mode) { return inst(h) != NULL; }
 int _IsVideoQualitySettingAvailable(int h, int setting) { return inst(h) != NULL; }
@@ -973,14 +968,11 @@ double _MotionDetector_CellMotionRatio(int h, int x, int y) { return 0; }
 void _MotionDetector_Get2DTextGrid(int h, wchar **returnedString, int bufferSize) { copyout(returnedString, bufferSize, NULL); }
 void _MotionDetector_Get2DTextMotion(int h, wchar **returnedString, int bufferSize) { copyout(returnedString, bufferSize, NULL); }
 int _MotionDetector_GetCellLocation(int h, int x, int y, int *xLocation, int *yLocation) { return inst(h) != NULL; }
-int _MotionDetector_GetCellSensitivity(int h, int x, int y, int *value) { return inst(h) != NULL; }
 int _MotionDetector_GetCellSize(int h, int *xSize, int *ySize) { return inst(h) != NULL; }
 int _MotionDetector_GlobalColorIntensity(int h, int rGBSelector) { return 0; }
 void _MotionDetector_GloballyIncOrDecSensitivity(int h, int value) {  }
 void _MotionDetector_Reset(int h) {  }
 void _MotionDetector_ResetGlobalSensitivity(int h, int value) {  }
-int _MotionDetector_SetCellSensitivity(int h, int x, int y, int value) { return inst(h) != NULL; }
-void _MotionDetector_SetGridSize(int h, int x, int y) {  }
 void _MotionDetector_ShowGridDialog(int h) {  }
 void _MotionDetector_TriggerNow(int h) {  }
 int _MotionDetector_UseThisReferenceSample(int h, int bitmap_, const wchar *bMPFile, const wchar *jPEGFile) { return inst(h) != NULL; }
@@ -992,7 +984,6 @@ int _PlayerFrameStep(int h, int frameCount) { return inst(h) != NULL; }
 int _Playlist(int h, int playlistAction, const wchar *videoClip) { return inst(h) != NULL; }
 int _PutMiscDeviceControl(int h, int miscDeviceControl, int index, int value) { return inst(h) != NULL; }
 uint32_t _RecordingKBytesWrittenToDisk(int h) { return 0; }
-int _ReencodeVideoClip(int h, const wchar *sourceVideoClip, const wchar *newVideoClip, int includeVideoStream, int includeAudioStream, int useFrameGrabber, int useCurrentVideoCompressor, int useCurrentAudioCompressor) { return inst(h) != NULL; }
 void _RefreshDevicesAndCompressorsLists(int h) {  }
 void _RefreshPlayerOverlays(int h) {  }
 int _ResetPreview(int h) { return inst(h) != NULL; }
@@ -1002,51 +993,31 @@ void _RewindPlayer(int h) {  }
 void _RunPlayerBackwards(int h) {  }
 int _ScreenRecordingUsingCoordinates(int h, int functionEnabled, int scLeft, int scTop, int scWidth, int scHeight) { return inst(h) != NULL; }
 int _SendCameraCommand(int h, int pan, int tilt, int relative) { return inst(h) != NULL; }
-int _SendDVCommand(int h, int dVCommand) { return inst(h) != NULL; }
 int _SendImageToVideoFromBitmaps(int h, const wchar *imageFilePath, int bitmapHandle, int canFreeBitmapHandle, int endOfData) { return inst(h) != NULL; }
 int _SendIPCameraCommand(int h, const wchar *iPCameraCommand) { return inst(h) != NULL; }
 void _SetAuthentication(int h, int authenticationType, const wchar *userName, const wchar *password) {  }
 void _SetAVIMuxConfig(int h, int aVIMuxSetting, int value) {  }
-int _SetCameraControl(int h, int setting, int setAuto, int setDefault, int setValue) { return inst(h) != NULL; }
 void _SetFrameCaptureBounds(int h, int leftPosition, int topPosition, int rightPosition, int bottomPosition) {  }
 void _SetHeaderAttribute(int h, int headerAttribute, const wchar *value) {  }
-void _SetImageOverlayAttributes(int h, int leftLocation, int topLocation, int stretchedWidth, int stretchedHeight, int transparent, int useTransparentColor, int transparentColorValue, int alphaBlend, int alphaBlendValue) {  }
-int _SetImageOverlayFromBMPFile(int h, const wchar *fileName) { return inst(h) != NULL; }
 int _SetImageOverlayFromHBitmap(int h, int bitmap) { return inst(h) != NULL; }
-int _SetImageOverlayFromImageFile(int h, const wchar *fileName) { return inst(h) != NULL; }
-int _SetImageOverlayFromJPEGFile(int h, const wchar *fileName) { return inst(h) != NULL; }
 int _SetIPCameraSetting(int h, int setting, int value) { return inst(h) != NULL; }
 void _SetLocation(int h, int lLeft, int lTop, int width, int height) {  }
-int _SetLogoFromBMPFile(int h, const wchar *fileName) { return inst(h) != NULL; }
 int _SetLogoFromHBitmap(int h, int bitmap) { return inst(h) != NULL; }
-int _SetLogoFromJPEGFile(int h, const wchar *fileName) { return inst(h) != NULL; }
 void _SetTextOverlayCustomVar(int h, int textOverlaySelector, int varIndex, const wchar *varText) {  }
 int _SetVideoCompressionDefaults(int h) { return inst(h) != NULL; }
 int _SetVideoCompressionSettings(int h, int dataRate, int keyFrameRate, int pFramesPerKeyFrame, int windowSize, double quality) { return inst(h) != NULL; }
 int _SetVideoControlMode(int h, int flipHorizontal, int flipVertical, int externalTriggerEnable, int trigger) { return inst(h) != NULL; }
-int _SetVideoQuality(int h, int setting, int setAuto, int setDefault, int setValue) { return inst(h) != NULL; }
 int _SetVMR9ImageAdjustmentValue(int h, int mainDisplay, int vMR9ControlSetting, int value, int fixRange) { return inst(h) != NULL; }
 void _SetVUMeterSetting(int h, uint32_t channelIndex, int vUMeterSetting, uint32_t value) {  }
 int _SetWindowRecordingByHandle(int h, int window_Handle) { return inst(h) != NULL; }
 int _SetWindowRecordingByName(int h, const wchar *windowName, int exactMatch) { return inst(h) != NULL; }
 int _SetWindowTransparency(int h, int wndHandle, int useColorKey, int useAlpha, int alphaValue) { return inst(h) != NULL; }
-int _ShowDialog(int h, int dialog) { return inst(h) != NULL; }
 int _StartAudioRecording(int h) { return inst(h) != NULL; }
 int _StartAudioRendering(int h) { return inst(h) != NULL; }
-int _StartReencoding(int h) { return inst(h) != NULL; }
 int _StartSynchronized(int h) { return inst(h) != NULL; }
 int _StopReencoding(int h) { return inst(h) != NULL; }
 int _TextOverlay_CreateCustomFont(int h, int fHeight, int fWidth, int fEscapement, int fOrientation, int fWeight, int fItalic, int fUnderline, int fStrikeOut, uint32_t fCharSet, uint32_t fOutputPrecision, uint32_t fClipPrecision, uint32_t fQuality, uint32_t fPitchAndFamily, const wchar *fontFacename) { return inst(h) != NULL; }
-int _ThirdPartyFilter_AddToList(int h, int location, const wchar *gUIDString, const wchar *optionalDLLFilePath, const wchar *filterName, int enable, int canSaveFilterState) { return inst(h) != NULL; }
-int _ThirdPartyFilter_ClearList(int h) { return inst(h) != NULL; }
-int _ThirdPartyFilter_Enable(int h, int location, const wchar *gUIDString, int enable) { return inst(h) != NULL; }
-int _ThirdPartyFilter_RemoveFromList(int h, int location, const wchar *gUIDString) { return inst(h) != NULL; }
 int _ThirdPartyFilter_ShowDialog(int h, int location, const wchar *gUIDString) { return inst(h) != NULL; }
-int _TVClearFrequencyOverrides(int h) { return inst(h) != NULL; }
-int _TVGetMinMaxChannels(int h, int *minChannel, int *maxChannel) { return inst(h) != NULL; }
-int _TVSetChannelFrequencyOverride(int h, int tVChannel, int frequencyInHz) { return 0; }
-int _TVStartAutoScan(int h) { return inst(h) != NULL; }
-int _TVStartAutoScanChannels(int h, int minChannel, int maxChannel, int interval_ms) { return inst(h) != NULL; }
 int _TVStopAutoScan(int h) { return inst(h) != NULL; }
 void _UseNearestVideoSize(int h, int preferredWidth, int preferredHeight, int stretch) {  }
 int _VDECGetHorizontalLocked(int h, int *plLocked) { *plLocked = 0; return inst(h) != NULL; }
@@ -1057,12 +1028,10 @@ int _VDECPutOutputEnable(int h, int lOutputEnable) { return inst(h) != NULL; }
 int _VDECPutTVFormat(int h, int lAnalogVideoStandard) { return inst(h) != NULL; }
 int _VDECPutVCRHorizontalLocking(int h, int lVCRHorizontalLocking) { return inst(h) != NULL; }
 int _VideoFromImages_CreateSetOfBitmaps(int h) { return inst(h) != NULL; }
-int _VideoQualityAuto(int h, int setting) { return inst(h) != NULL; }
 int _VideoQualityDefault(int h, int setting) { return 0; }
 int _VideoQualityMax(int h, int setting) { return 0; }
 int _VideoQualityMin(int h, int setting) { return 0; }
 int _VideoQualityStep(int h, int setting) { return 0; }
-int _VideoQualityValue(int h, int setting) { return 0; }
 int _WriteScriptCommand(int h, const wchar *scriptType, const wchar *scriptArgument) { return inst(h) != NULL; }
 
 /* ---- Devices, preview, recording, playback and frame capture ----
@@ -1416,4 +1385,312 @@ int _CaptureFrameTo(int h, int dest, const wchar *fileName)
 int _CaptureFrameSyncTo(int h, int dest, const wchar *fileName)
 {
     return _CaptureFrameTo(h, dest, fileName);
+}
+
+/* ---- TV tuner, re-encoding, preallocated files, overlays, lists and device settings ---- */
+
+enum { TV_MIN_CHANNEL = 2, TV_MAX_CHANNEL = 69 };
+
+typedef void (*ChannelEvent)(int, int, int, int, int, int, int, int);
+typedef void (*RangeEvent)(int, int, int, int);
+typedef void (*FilesEvent)(int, int, const wchar *, const wchar *);
+typedef void (*FilesResultEvent)(int, int, const wchar *, const wchar *, int);
+typedef void (*ProgressEvent)(int, int, int, int64_t, int64_t);
+
+int _TVGetMinMaxChannels(int h, int *minChannel, int *maxChannel)
+{
+    if (!inst(h))
+        return 0;
+    *minChannel = TV_MIN_CHANNEL;
+    *maxChannel = TV_MAX_CHANNEL;
+    return 1;
+}
+
+/* The stand-in tuner's plan: 6 MHz channels from 55.25 MHz, sound 4.5 MHz above the picture. */
+static void selectchannel(int h, int channel)
+{
+    int standard = 55250000 + (channel - TV_MIN_CHANNEL) * 6000000;
+    int overridden = (int)geti(h, "TVFrequencyOverride", channel);
+    int tuned = overridden ? overridden : standard;
+    FIRE(h, TVChannelSelected, ChannelEvent, channel, 1, standard, overridden, tuned, tuned + 4500000);
+}
+
+void _SetTVChannel(int h, int value)
+{
+    seti(h, "TVChannel", 0, value);
+    if (value >= TV_MIN_CHANNEL && value <= TV_MAX_CHANNEL)
+        selectchannel(h, value);
+}
+
+int _TVSetChannelFrequencyOverride(int h, int tVChannel, int frequencyInHz)
+{
+    if (!inst(h) || tVChannel < TV_MIN_CHANNEL || tVChannel > TV_MAX_CHANNEL)
+        return 0;
+    seti(h, "TVFrequencyOverride", tVChannel, frequencyInHz);
+    return 1;
+}
+
+int _TVClearFrequencyOverrides(int h)
+{
+    int channel;
+    if (!inst(h))
+        return 0;
+    for (channel = TV_MIN_CHANNEL; channel <= TV_MAX_CHANNEL; channel++)
+        seti(h, "TVFrequencyOverride", channel, 0);
+    return 1;
+}
+
+int _TVStartAutoScanChannels(int h, int minChannel, int maxChannel, int interval_ms)
+{
+    int channel;
+    if (!inst(h) || minChannel < TV_MIN_CHANNEL || maxChannel > TV_MAX_CHANNEL || minChannel > maxChannel)
+        return 0;
+    FIRE(h, TVChannelScanStarted, RangeEvent, minChannel, maxChannel);
+    for (channel = minChannel; channel <= maxChannel; channel++)
+        selectchannel(h, channel);
+    FIRE(h, TVChannelScanCompleted, Event);
+    return 1;
+}
+
+int _TVStartAutoScan(int h)
+{
+    return _TVStartAutoScanChannels(h, TV_MIN_CHANNEL, TV_MAX_CHANNEL, 0);
+}
+
+/* Copies the source clip to the destination byte for byte: the stand-in encodes nothing. */
+static int copyfile(const wchar *source, const wchar *destination)
+{
+    char *from = utf8(source), *to = utf8(destination), buffer[65536];
+    FILE *in = fileexists(source) ? fopen(from, "rb") : NULL, *out = in && wlen(destination) ? fopen(to, "wb") : NULL;
+    size_t n;
+    int ok = out != NULL;
+    free(from);
+    free(to);
+    while (ok && (n = fread(buffer, 1, sizeof buffer, in)) > 0)
+        ok = fwrite(buffer, 1, n, out) == n;
+    if (in)
+        fclose(in);
+    if (out && fclose(out) != 0)
+        ok = 0;
+    return ok;
+}
+
+int _ReencodeVideoClip(int h, const wchar *sourceVideoClip, const wchar *newVideoClip, int includeVideoStream, int includeAudioStream, int useFrameGrabber, int useCurrentVideoCompressor, int useCurrentAudioCompressor)
+{
+    int success;
+    if (!inst(h))
+        return 0;
+    FIRE(h, ReencodingStarted, FilesEvent, sourceVideoClip, newVideoClip);
+    success = copyfile(sourceVideoClip, newVideoClip);
+    if (success)
+        FIRE(h, ReencodingProgress, ProgressEvent, 100, 0, 0);
+    FIRE(h, ReencodingCompleted, FilesResultEvent, sourceVideoClip, newVideoClip, success);
+    return success;
+}
+
+int _StartReencoding(int h)
+{
+    return _ReencodeVideoClip(h, gets_(h, "ReencodingSourceVideoClip", 0), gets_(h, "ReencodingNewVideoClip", 0), 1, 1, 0, 0, 0);
+}
+
+int _CreatePreallocCapFile(int h)
+{
+    const wchar *name = gets_(h, "PreallocCapFileName", 0);
+    char *path;
+    FILE *f;
+    int64_t size = geti(h, "PreallocCapFileSizeInMB", 0) * 1024 * 1024;
+    int success;
+    if (!inst(h) || !wlen(name))
+        return 0;
+    FIRE(h, CreatePreallocFileStarted, TextEvent, name);
+    path = utf8(name);
+    f = fopen(path, "wb");
+    free(path);
+    success = f && (size <= 0 || (fseek(f, size - 1, SEEK_SET) == 0 && fputc(0, f) == 0));
+    if (f && fclose(f) != 0)
+        success = 0;
+    FIRE(h, CreatePreallocFileCompleted, TextResultEvent, name, success);
+    return success;
+}
+
+void _SetImageOverlayAttributes(int h, int leftLocation, int topLocation, int stretchedWidth, int stretchedHeight, int transparent, int useTransparentColor, int transparentColorValue, int alphaBlend, int alphaBlendValue)
+{
+    seti(h, "ImageOverlay_LeftLocation", 0, leftLocation);
+    seti(h, "ImageOverlay_TopLocation", 0, topLocation);
+    seti(h, "ImageOverlay_Width", 0, stretchedWidth);
+    seti(h, "ImageOverlay_Height", 0, stretchedHeight);
+    seti(h, "ImageOverlay_Transparent", 0, transparent);
+    seti(h, "ImageOverlay_UseTransparentColor", 0, useTransparentColor);
+    seti(h, "ImageOverlay_TransparentColorValue", 0, transparentColorValue);
+    seti(h, "ImageOverlay_AlphaBlend", 0, alphaBlend);
+    seti(h, "ImageOverlay_AlphaBlendValue", 0, alphaBlendValue);
+}
+
+/* Image and logo loads read no picture: they only need the file to be there. */
+int _SetImageOverlayFromBMPFile(int h, const wchar *fileName) { return inst(h) && fileexists(fileName); }
+int _SetImageOverlayFromImageFile(int h, const wchar *fileName) { return inst(h) && fileexists(fileName); }
+int _SetImageOverlayFromJPEGFile(int h, const wchar *fileName) { return inst(h) && fileexists(fileName); }
+int _SetLogoFromBMPFile(int h, const wchar *fileName) { return inst(h) && fileexists(fileName); }
+int _SetLogoFromJPEGFile(int h, const wchar *fileName) { return inst(h) && fileexists(fileName); }
+
+/* A third-party filter entry: 1 while it is in the list, 2 added while it is enabled. */
+static Value *filter(int h, int location, const wchar *gUIDString, int create)
+{
+    char *guid = utf8(gUIDString), name[96];
+    snprintf(name, sizeof name, "ThirdPartyFilter/%s", guid);
+    free(guid);
+    return slot(h, name, location, create);
+}
+
+int _ThirdPartyFilter_AddToList(int h, int location, const wchar *gUIDString, const wchar *optionalDLLFilePath, const wchar *filterName, int enable, int canSaveFilterState)
+{
+    Value *v = filter(h, location, gUIDString, 1);
+    if (v)
+        v->i = enable ? 3 : 1;
+    return v != NULL;
+}
+
+int _ThirdPartyFilter_Enable(int h, int location, const wchar *gUIDString, int enable)
+{
+    Value *v = filter(h, location, gUIDString, 0);
+    if (!v || !v->i)
+        return 0;
+    v->i = enable ? 3 : 1;
+    return 1;
+}
+
+int _ThirdPartyFilter_RemoveFromList(int h, int location, const wchar *gUIDString)
+{
+    Value *v = filter(h, location, gUIDString, 0);
+    if (!v || !v->i)
+        return 0;
+    v->i = 0;
+    return 1;
+}
+
+int _ThirdPartyFilter_ClearList(int h)
+{
+    Value *v;
+    if (!inst(h))
+        return 0;
+    for (v = inst(h)->values; v; v = v->next)
+        if (strncmp(v->key, "ThirdPartyFilter/", 17) == 0)
+            v->i = 0;
+    return 1;
+}
+
+/* Each authorization is one line of the list: "allow" or "deny", the IP and the mask. */
+int _ASFStreaming_SetAuthorization(int h, int allowed, const wchar *iP, const wchar *mask)
+{
+    const wchar *list = gets_(h, "ASFStreaming_Authorizations", 0);
+    size_t n = wlen(list), k = 0;
+    wchar *entry;
+    const wchar *word = allowed ? u"allow " : u"deny ";
+    if (!inst(h))
+        return 0;
+    entry = malloc((n + wlen(word) + wlen(iP) + wlen(mask) + 3) * sizeof(wchar));
+    memcpy(entry, list, n * sizeof(wchar));
+    k = n;
+    if (n)
+        entry[k++] = '\n';
+    memcpy(entry + k, word, wlen(word) * sizeof(wchar));
+    k += wlen(word);
+    memcpy(entry + k, iP, wlen(iP) * sizeof(wchar));
+    k += wlen(iP);
+    entry[k++] = ' ';
+    memcpy(entry + k, mask, wlen(mask) * sizeof(wchar));
+    k += wlen(mask);
+    entry[k] = 0;
+    sets(h, "ASFStreaming_Authorizations", 0, entry);
+    free(entry);
+    return 1;
+}
+
+void _ASFStreaming_GetAuthorizationList(int h, wchar **retString, int bufferSize)
+{
+    copyout(retString, bufferSize, gets_(h, "ASFStreaming_Authorizations", 0));
+}
+
+int _ASFStreaming_ResetAuthorizations(int h)
+{
+    sets(h, "ASFStreaming_Authorizations", 0, NULL);
+    return inst(h) != NULL;
+}
+
+/* Camera controls and video quality settings keep a value and an auto flag per setting. */
+static int setsetting(int h, const char *name, int setting, int setAuto, int setDefault, int setValue)
+{
+    char key[64];
+    if (!inst(h))
+        return 0;
+    snprintf(key, sizeof key, "%sAuto", name);
+    seti(h, key, setting, setAuto);
+    snprintf(key, sizeof key, "%sValue", name);
+    seti(h, key, setting, setDefault ? 0 : setValue);
+    return 1;
+}
+
+int _SetCameraControl(int h, int setting, int setAuto, int setDefault, int setValue) { return setsetting(h, "CameraControl", setting, setAuto, setDefault, setValue); }
+int _CameraControlValue(int h, int setting) { return (int)geti(h, "CameraControlValue", setting); }
+int _CameraControlAuto(int h, int setting) { return geti(h, "CameraControlAuto", setting) != 0; }
+int _SetVideoQuality(int h, int setting, int setAuto, int setDefault, int setValue) { return setsetting(h, "VideoQuality", setting, setAuto, setDefault, setValue); }
+int _VideoQualityValue(int h, int setting) { return (int)geti(h, "VideoQualityValue", setting); }
+int _VideoQualityAuto(int h, int setting) { return geti(h, "VideoQualityAuto", setting) != 0; }
+
+void _MotionDetector_SetGridSize(int h, int x, int y)
+{
+    seti(h, "MotionDetector_GridXCount", 0, x);
+    seti(h, "MotionDetector_GridYCount", 0, y);
+}
+
+/* The number of a cell of the motion detector's grid, or -1 outside it. */
+static int cell(int h, int x, int y)
+{
+    int columns = (int)geti(h, "MotionDetector_GridXCount", 0);
+    return x >= 0 && y >= 0 && x < columns && y < geti(h, "MotionDetector_GridYCount", 0) ? y * columns + x : -1;
+}
+
+int _MotionDetector_SetCellSensitivity(int h, int x, int y, int value)
+{
+    if (cell(h, x, y) < 0)
+        return 0;
+    seti(h, "MotionDetector_CellSensitivity", cell(h, x, y), value);
+    return 1;
+}
+
+int _MotionDetector_GetCellSensitivity(int h, int x, int y, int *value)
+{
+    if (cell(h, x, y) < 0)
+        return 0;
+    *value = (int)geti(h, "MotionDetector_CellSensitivity", cell(h, x, y));
+    return 1;
+}
+
+/* The stand-in device is no DV device and has no property dialogs. */
+int _IsDVDevice(int h, int index) { return 0; }
+int _SendDVCommand(int h, int dVCommand) { return 0; }
+int _IsDialogAvailable(int h, int dialog) { return 0; }
+int _ShowDialog(int h, int dialog) { return 0; }
+
+/* The stand-in reads no media: a file that exists reports no media values, one that does not
+ * exist reports nothing. */
+int _AVIInfo(int h, const wchar *aVIFile, int64_t *duration, int64_t *frameCount, int *videoWidth, int *videoHeight, double *videoFrameRateFps, int *avgBitRate, int *audioChannels, int *audioSamplesPerSec, int *audioBitsPerSample, wchar **videoCodec, wchar **audioCodec)
+{
+    *duration = *frameCount = 0;
+    *videoWidth = *videoHeight = *avgBitRate = *audioChannels = *audioSamplesPerSec = *audioBitsPerSample = 0;
+    *videoFrameRateFps = 0;
+    *videoCodec = wdup(NULL);
+    *audioCodec = wdup(NULL);
+    return inst(h) && fileexists(aVIFile);
+}
+
+int _AVIDuration(int h, const wchar *aVIFile, int64_t *duration, int64_t *frameCount)
+{
+    *duration = *frameCount = 0;
+    return inst(h) && fileexists(aVIFile);
+}
+
+void _AVIInfo2(int h, const wchar *aVIFile, int aVIInfoType, wchar **outputData, int bufferSize)
+{
+    copyout(outputData, bufferSize, inst(h) && fileexists(aVIFile) ? u"0" : NULL);
 }
