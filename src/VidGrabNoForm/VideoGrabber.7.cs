@@ -390,17 +390,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnRawVideoSampleCb(
-        Int32 Object,
-        Int32 Sender,
-        Int32 pSampleBuffer,
-        Int32 SampleBufferSize,
-        Int32 SampleDataLength,
-        TFormatType FormatType,
-        Int32 pFormat,
-        Int32 pBitmapInfoHeader,
-        Int64 SampleStartTime,
-        Int64 SampleStopTime)
+        private void OnRawVideoSampleCb(Int32 Object, Int32 Sender, Int32 pSampleBuffer, Int32 SampleBufferSize, Int32 SampleDataLength, TFormatType FormatType, Int32 pFormat, Int32 pBitmapInfoHeader, Int64 SampleStartTime, Int64 SampleStopTime)
         {
             if (m_OnRawVideoSampleHandler != null)
             {
@@ -418,10 +408,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnRecordingCompletedCb(
-        Int32 Object,
-        Int32 Sender,
-        [MarshalAs(UnmanagedType.LPWStr)] string FileName,
+        private void OnRecordingCompletedCb(Int32 Object, Int32 Sender, [MarshalAs(UnmanagedType.LPWStr)] string FileName,
         bool Success)
         {
             if (m_OnRecordingCompletedHandler != null)
@@ -434,9 +421,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnRecordingPausedCb(
-        Int32 Object,
-        Int32 Sender)
+        private void OnRecordingPausedCb(Int32 Object, Int32 Sender)
         {
             if (m_OnRecordingPausedHandler != null)
             {
@@ -444,9 +429,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnRecordingReadyToStartCb(
-        Int32 Object,
-        Int32 Sender)
+        private void OnRecordingReadyToStartCb(Int32 Object, Int32 Sender)
         {
             if (m_OnRecordingReadyToStartHandler != null)
             {
@@ -454,10 +437,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnRecordingStartedCb(
-        Int32 Object,
-        Int32 Sender,
-        [MarshalAs(UnmanagedType.LPWStr)] string FileName)
+        private void OnRecordingStartedCb(Int32 Object, Int32 Sender, [MarshalAs(UnmanagedType.LPWStr)] string FileName)
         {
             if (m_OnRecordingStartedHandler != null)
             {
@@ -468,12 +448,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnReencodingCompletedCb(
-        Int32 Object,
-        Int32 Sender,
-        string SourceFile,
-        string DestFile,
-        bool Success)
+        private void OnReencodingCompletedCb(Int32 Object, Int32 Sender, string SourceFile, string DestFile, bool Success)
         {
             if (m_OnReencodingCompletedHandler != null)
             {
@@ -486,12 +461,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnReencodingProgressCb(
-        Int32 Object,
-        Int32 Sender,
-        Int32 Percent,
-        Int64 Position,
-        Int64 Duration)
+        private void OnReencodingProgressCb(Int32 Object, Int32 Sender, Int32 Percent, Int64 Position, Int64 Duration)
         {
             if (m_OnReencodingProgressHandler != null)
             {
@@ -504,11 +474,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnReencodingStartedCb(
-        Int32 Object,
-        Int32 Sender,
-        string SourceFile,
-        string DestFile)
+        private void OnReencodingStartedCb(Int32 Object, Int32 Sender, string SourceFile, string DestFile)
         {
             if (m_OnReencodingStartedHandler != null)
             {
@@ -520,9 +486,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnReinitializingCb(
-        Int32 Object,
-        Int32 Sender)
+        private void OnReinitializingCb(Int32 Object, Int32 Sender)
         {
             if (m_OnReinitializingHandler != null)
             {
@@ -530,11 +494,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnResizeVideoCb(
-        Int32 Object,
-        Int32 Sender,
-        Int32 SourceWidth,
-        Int32 SourceHeight)
+        private void OnResizeVideoCb(Int32 Object, Int32 Sender, Int32 SourceWidth, Int32 SourceHeight)
         {
             if (m_OnResizeVideoHandler != null)
             {
@@ -546,11 +506,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnThirdPartyFilterConnectedCb(
-        Int32 Object,
-        Int32 Sender,
-        TThirdPartyFilterList Location,
-        uint Intf)
+        private void OnThirdPartyFilterConnectedCb(Int32 Object, Int32 Sender, TThirdPartyFilterList Location, uint Intf)
         {
             if (m_OnThirdPartyFilterConnectedHandler != null)
             {
@@ -562,9 +518,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnTVChannelScanCompletedCb(
-        Int32 Object,
-        Int32 Sender)
+        private void OnTVChannelScanCompletedCb(Int32 Object, Int32 Sender)
         {
             if (m_OnTVChannelScanCompletedHandler != null)
             {
@@ -572,11 +526,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnTVChannelScanStartedCb(
-        Int32 Object,
-        Int32 Sender,
-        Int32 MinChannel,
-        Int32 MaxChannel)
+        private void OnTVChannelScanStartedCb(Int32 Object, Int32 Sender, Int32 MinChannel, Int32 MaxChannel)
         {
             if (m_OnTVChannelScanStartedHandler != null)
             {
@@ -588,15 +538,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnTVChannelSelectedCb(
-        Int32 Object,
-        Int32 Sender,
-        Int32 Channel,
-        bool Locked,
-        Int32 DefaultVideoFrequency,
-        Int32 OverriddenVideoFrequency,
-        Int32 TunerVideoFrequency,
-        Int32 TunerAudioFrequency)
+        private void OnTVChannelSelectedCb(Int32 Object, Int32 Sender, Int32 Channel, bool Locked, Int32 DefaultVideoFrequency, Int32 OverriddenVideoFrequency, Int32 TunerVideoFrequency, Int32 TunerAudioFrequency)
         {
             if (m_OnTVChannelSelectedHandler != null)
             {
@@ -612,19 +554,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnVideoCompressionSettingsCb(
-        Int32 Object,
-        Int32 Sender,
-        bool CanKeyFrameRate,
-        bool CanPFramesPerKeyFrame,
-        bool CanQuality,
-        bool CanWindowSize,
-        bool CanSpecifyDataRate,
-        Int32 DefaultFrameRate,
-        Int32 DefaultPFramesPerKey,
-        double DefaultQuality,
-        Int32 DefaultWindowSize,
-        Int32 DefaultDataRate)
+        private void OnVideoCompressionSettingsCb(Int32 Object, Int32 Sender, bool CanKeyFrameRate, bool CanPFramesPerKeyFrame, bool CanQuality, bool CanWindowSize, bool CanSpecifyDataRate, Int32 DefaultFrameRate, Int32 DefaultPFramesPerKey, double DefaultQuality, Int32 DefaultWindowSize, Int32 DefaultDataRate)
         {
             if (m_OnVideoCompressionSettingsHandler != null)
             {
@@ -644,9 +574,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnVideoDeviceSelectedCb(
-        Int32 Object,
-        Int32 Sender)
+        private void OnVideoDeviceSelectedCb(Int32 Object, Int32 Sender)
         {
             if (m_OnVideoDeviceSelectedHandler != null)
             {
@@ -654,10 +582,7 @@ namespace VidGrabNoForm
             }
         }
 
-        private void OnVideoFromBitmapsNextFrameNeededCb(
-        Int32 Object,
-        Int32 Sender,
-        bool FirstSample)
+        private void OnVideoFromBitmapsNextFrameNeededCb(Int32 Object, Int32 Sender, bool FirstSample)
         {
             if (m_OnVideoFromBitmapsNextFrameNeededHandler != null)
             {

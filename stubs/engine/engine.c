@@ -911,8 +911,9 @@ SET(int, ZoomCoeff)
 SET(int, ZoomXCenter)
 SET(int, ZoomYCenter)
 
-/* Actions: each succeeds on a live instance and fails on a destroyed one. */
-void _About(int h) {  }
+/* The rest: an action succeeds on a live instance and fails on a destroyed one; a query reads 0,
+ * false or empty. */
+void _About(int h) { }
 void _ASFStreaming_GetConnectedClients(int h, wchar **retString, int bufferSize) { copyout(retString, bufferSize, NULL); }
 int _ASFStreaming_GetConnectedClientsCount(int h) { return 0; }
 int _AssociateMultiplexedSlave(int h, int inputNumber, int slaveUniqueID) { return inst(h) != NULL; }
@@ -923,14 +924,14 @@ int _CameraControlMin(int h, int setting) { return 0; }
 int _CameraControlStep(int h, int setting) { return 0; }
 int _Cancel(int h) { return inst(h) != NULL; }
 int _CanProcessMessages(int h) { return inst(h) != NULL; }
-void _ClearHeaderAttributes(int h) {  }
-void _Display_SetLocation(int h, int windowLeft, int windowTop, int windowWidth, int windowHeight) {  }
+void _ClearHeaderAttributes(int h) { }
+void _Display_SetLocation(int h, int windowLeft, int windowTop, int windowWidth, int windowHeight) { }
 int _DrawBitmapOverFrame(int h, int bitmapHandle, int stretched, int leftLocation, int topLocation, int bmWidth, int bmHeight, int transparent, int useTransparentColor, int transparentColorValue, int alphaBlend, int alphaBlendValue, int chromaKey, int chromaKeyRGBColor, int chromaKeyLeewayPercent) { return inst(h) != NULL; }
-void _DualDisplay_SetLocation(int h, int windowLeft, int windowTop, int windowWidth, int windowHeight) {  }
+void _DualDisplay_SetLocation(int h, int windowLeft, int windowTop, int windowWidth, int windowHeight) { }
 double _DVDInfo(int h, const wchar *dVDRootDirectory, int dVDInfoType, int titleNumber) { return 0; }
 int _EnableMultiplexedInput(int h, int inputNumber, int enable) { return inst(h) != NULL; }
 int _EnumerateWindows(int h) { return inst(h) != NULL; }
-void _FastForwardPlayer(int h) {  }
+void _FastForwardPlayer(int h) { }
 int _GetFrameInfo(int h, int frameId, int frameInfoId) { return 0; }
 void _GetFrameInfoString(int h, int frameInfoStringId, wchar **value, int bufferSize) { copyout(value, bufferSize, NULL); }
 int _GetLastFrameAsHBITMAP(int h, int bufferIndex, int withOverlays, int srcLeftLocation, int srcTopLocation, int srcWidth, int srcHeight, int destWidth, int destHeight, int bitmapColorBitCount) { return 0; }
@@ -970,13 +971,13 @@ void _MotionDetector_Get2DTextMotion(int h, wchar **returnedString, int bufferSi
 int _MotionDetector_GetCellLocation(int h, int x, int y, int *xLocation, int *yLocation) { return inst(h) != NULL; }
 int _MotionDetector_GetCellSize(int h, int *xSize, int *ySize) { return inst(h) != NULL; }
 int _MotionDetector_GlobalColorIntensity(int h, int rGBSelector) { return 0; }
-void _MotionDetector_GloballyIncOrDecSensitivity(int h, int value) {  }
-void _MotionDetector_Reset(int h) {  }
-void _MotionDetector_ResetGlobalSensitivity(int h, int value) {  }
-void _MotionDetector_ShowGridDialog(int h) {  }
-void _MotionDetector_TriggerNow(int h) {  }
+void _MotionDetector_GloballyIncOrDecSensitivity(int h, int value) { }
+void _MotionDetector_Reset(int h) { }
+void _MotionDetector_ResetGlobalSensitivity(int h, int value) { }
+void _MotionDetector_ShowGridDialog(int h) { }
+void _MotionDetector_TriggerNow(int h) { }
 int _MotionDetector_UseThisReferenceSample(int h, int bitmap_, const wchar *bMPFile, const wchar *jPEGFile) { return inst(h) != NULL; }
-void _NotifyPlayerTrackbarAction(int h, int trackbarAction) {  }
+void _NotifyPlayerTrackbarAction(int h, int trackbarAction) { }
 int _OpenDVD(int h) { return inst(h) != NULL; }
 int _OpenPlayerAtFramePositions(int h, int64_t startFrame, int64_t stopFrame, int keepBounds, int closeAndReopenIfAlreadyOpened) { return inst(h) != NULL; }
 int _OpenPlayerAtTimePositions(int h, int64_t startTime, int64_t stopTime, int keepBounds, int closeAndReopenIfAlreadyOpened) { return inst(h) != NULL; }
@@ -984,31 +985,31 @@ int _PlayerFrameStep(int h, int frameCount) { return inst(h) != NULL; }
 int _Playlist(int h, int playlistAction, const wchar *videoClip) { return inst(h) != NULL; }
 int _PutMiscDeviceControl(int h, int miscDeviceControl, int index, int value) { return inst(h) != NULL; }
 uint32_t _RecordingKBytesWrittenToDisk(int h) { return 0; }
-void _RefreshDevicesAndCompressorsLists(int h) {  }
-void _RefreshPlayerOverlays(int h) {  }
+void _RefreshDevicesAndCompressorsLists(int h) { }
+void _RefreshPlayerOverlays(int h) { }
 int _ResetPreview(int h) { return inst(h) != NULL; }
 int _ResetVideoDeviceSettings(int h) { return inst(h) != NULL; }
-void _RetrieveInitialXYAfterRotation(int h, int x, int y, int *originalX, int *originalY) {  }
-void _RewindPlayer(int h) {  }
-void _RunPlayerBackwards(int h) {  }
+void _RetrieveInitialXYAfterRotation(int h, int x, int y, int *originalX, int *originalY) { }
+void _RewindPlayer(int h) { }
+void _RunPlayerBackwards(int h) { }
 int _ScreenRecordingUsingCoordinates(int h, int functionEnabled, int scLeft, int scTop, int scWidth, int scHeight) { return inst(h) != NULL; }
 int _SendCameraCommand(int h, int pan, int tilt, int relative) { return inst(h) != NULL; }
 int _SendImageToVideoFromBitmaps(int h, const wchar *imageFilePath, int bitmapHandle, int canFreeBitmapHandle, int endOfData) { return inst(h) != NULL; }
 int _SendIPCameraCommand(int h, const wchar *iPCameraCommand) { return inst(h) != NULL; }
-void _SetAuthentication(int h, int authenticationType, const wchar *userName, const wchar *password) {  }
-void _SetAVIMuxConfig(int h, int aVIMuxSetting, int value) {  }
-void _SetFrameCaptureBounds(int h, int leftPosition, int topPosition, int rightPosition, int bottomPosition) {  }
-void _SetHeaderAttribute(int h, int headerAttribute, const wchar *value) {  }
+void _SetAuthentication(int h, int authenticationType, const wchar *userName, const wchar *password) { }
+void _SetAVIMuxConfig(int h, int aVIMuxSetting, int value) { }
+void _SetFrameCaptureBounds(int h, int leftPosition, int topPosition, int rightPosition, int bottomPosition) { }
+void _SetHeaderAttribute(int h, int headerAttribute, const wchar *value) { }
 int _SetImageOverlayFromHBitmap(int h, int bitmap) { return inst(h) != NULL; }
 int _SetIPCameraSetting(int h, int setting, int value) { return inst(h) != NULL; }
-void _SetLocation(int h, int lLeft, int lTop, int width, int height) {  }
+void _SetLocation(int h, int lLeft, int lTop, int width, int height) { }
 int _SetLogoFromHBitmap(int h, int bitmap) { return inst(h) != NULL; }
-void _SetTextOverlayCustomVar(int h, int textOverlaySelector, int varIndex, const wchar *varText) {  }
+void _SetTextOverlayCustomVar(int h, int textOverlaySelector, int varIndex, const wchar *varText) { }
 int _SetVideoCompressionDefaults(int h) { return inst(h) != NULL; }
 int _SetVideoCompressionSettings(int h, int dataRate, int keyFrameRate, int pFramesPerKeyFrame, int windowSize, double quality) { return inst(h) != NULL; }
 int _SetVideoControlMode(int h, int flipHorizontal, int flipVertical, int externalTriggerEnable, int trigger) { return inst(h) != NULL; }
 int _SetVMR9ImageAdjustmentValue(int h, int mainDisplay, int vMR9ControlSetting, int value, int fixRange) { return inst(h) != NULL; }
-void _SetVUMeterSetting(int h, uint32_t channelIndex, int vUMeterSetting, uint32_t value) {  }
+void _SetVUMeterSetting(int h, uint32_t channelIndex, int vUMeterSetting, uint32_t value) { }
 int _SetWindowRecordingByHandle(int h, int window_Handle) { return inst(h) != NULL; }
 int _SetWindowRecordingByName(int h, const wchar *windowName, int exactMatch) { return inst(h) != NULL; }
 int _SetWindowTransparency(int h, int wndHandle, int useColorKey, int useAlpha, int alphaValue) { return inst(h) != NULL; }
@@ -1019,7 +1020,7 @@ int _StopReencoding(int h) { return inst(h) != NULL; }
 int _TextOverlay_CreateCustomFont(int h, int fHeight, int fWidth, int fEscapement, int fOrientation, int fWeight, int fItalic, int fUnderline, int fStrikeOut, uint32_t fCharSet, uint32_t fOutputPrecision, uint32_t fClipPrecision, uint32_t fQuality, uint32_t fPitchAndFamily, const wchar *fontFacename) { return inst(h) != NULL; }
 int _ThirdPartyFilter_ShowDialog(int h, int location, const wchar *gUIDString) { return inst(h) != NULL; }
 int _TVStopAutoScan(int h) { return inst(h) != NULL; }
-void _UseNearestVideoSize(int h, int preferredWidth, int preferredHeight, int stretch) {  }
+void _UseNearestVideoSize(int h, int preferredWidth, int preferredHeight, int stretch) { }
 int _VDECGetHorizontalLocked(int h, int *plLocked) { *plLocked = 0; return inst(h) != NULL; }
 int _VDECGetNumberOfLines(int h, int *plNumberOfLines) { *plNumberOfLines = 0; return inst(h) != NULL; }
 int _VDECGetOutputEnable(int h, int *plOutputEnable) { *plOutputEnable = 0; return inst(h) != NULL; }
@@ -1133,11 +1134,17 @@ static char *utf8(const wchar *s)
     return r;
 }
 
-static int fileexists(const wchar *name)
+static FILE *openfile(const wchar *name, const char *mode)
 {
     char *path = utf8(name);
-    FILE *f = wlen(name) ? fopen(path, "rb") : NULL;
+    FILE *f = wlen(name) ? fopen(path, mode) : NULL;
     free(path);
+    return f;
+}
+
+static int fileexists(const wchar *name)
+{
+    FILE *f = openfile(name, "rb");
     if (f)
         fclose(f);
     return f != NULL;
@@ -1146,9 +1153,7 @@ static int fileexists(const wchar *name)
 /* Creates (or empties) the file; the stand-in writes no media into it. */
 static int createfile(const wchar *name)
 {
-    char *path = utf8(name);
-    FILE *f = wlen(name) ? fopen(path, "wb") : NULL;
-    free(path);
+    FILE *f = openfile(name, "wb");
     if (f)
         fclose(f);
     return f != NULL;
@@ -1345,12 +1350,10 @@ void _ClosePlayer(int h)
 /* A blank 24-bit BMP of width x height. */
 static int writebmp(const wchar *name, int width, int height)
 {
-    char *path = utf8(name);
-    FILE *f = wlen(name) ? fopen(path, "wb") : NULL;
+    FILE *f = openfile(name, "wb");
     int row = (width * 3 + 3) & ~3, y;
     uint32_t imageSize = (uint32_t)row * height, fileSize = 54 + imageSize;
     unsigned char header[54] = { 'B', 'M' }, *pixels = calloc(1, row ? row : 1);
-    free(path);
     if (!f) {
         free(pixels);
         return 0;
@@ -1460,12 +1463,10 @@ int _TVStartAutoScan(int h)
 /* Copies the source clip to the destination byte for byte: the stand-in encodes nothing. */
 static int copyfile(const wchar *source, const wchar *destination)
 {
-    char *from = utf8(source), *to = utf8(destination), buffer[65536];
-    FILE *in = fileexists(source) ? fopen(from, "rb") : NULL, *out = in && wlen(destination) ? fopen(to, "wb") : NULL;
+    char buffer[65536];
+    FILE *in = openfile(source, "rb"), *out = in ? openfile(destination, "wb") : NULL;
     size_t n;
     int ok = out != NULL;
-    free(from);
-    free(to);
     while (ok && (n = fread(buffer, 1, sizeof buffer, in)) > 0)
         ok = fwrite(buffer, 1, n, out) == n;
     if (in)
@@ -1496,16 +1497,13 @@ int _StartReencoding(int h)
 int _CreatePreallocCapFile(int h)
 {
     const wchar *name = gets_(h, "PreallocCapFileName", 0);
-    char *path;
     FILE *f;
     int64_t size = geti(h, "PreallocCapFileSizeInMB", 0) * 1024 * 1024;
     int success;
     if (!inst(h) || !wlen(name))
         return 0;
     FIRE(h, CreatePreallocFileStarted, TextEvent, name);
-    path = utf8(name);
-    f = fopen(path, "wb");
-    free(path);
+    f = openfile(name, "wb");
     success = f && (size <= 0 || (fseek(f, size - 1, SEEK_SET) == 0 && fputc(0, f) == 0));
     if (f && fclose(f) != 0)
         success = 0;

@@ -6,20 +6,8 @@ using Xunit;
 
 namespace VidGrab.Tests
 {
-    public class CaptureJobTests : IDisposable
+    public class CaptureJobTests : TempFolder
     {
-        readonly string folder = Path.Combine(Path.GetTempPath(), "vidgrab-tests-" + Guid.NewGuid().ToString("N"));
-
-        public CaptureJobTests()
-        {
-            Directory.CreateDirectory(folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(folder, true);
-        }
-
         [Fact]
         public void DevicesAreListedFoundAndSelected()
         {

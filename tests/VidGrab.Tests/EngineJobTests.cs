@@ -5,20 +5,8 @@ using Xunit;
 
 namespace VidGrab.Tests
 {
-    public class EngineJobTests : IDisposable
+    public class EngineJobTests : TempFolder
     {
-        readonly string folder = Path.Combine(Path.GetTempPath(), "vidgrab-tests-" + Guid.NewGuid().ToString("N"));
-
-        public EngineJobTests()
-        {
-            Directory.CreateDirectory(folder);
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(folder, true);
-        }
-
         [Fact]
         public void TunerSelectsAndScansChannelsWithTheirFrequencies()
         {
