@@ -53,8 +53,8 @@ namespace VidGrab
 
 		/// <summary>
 		/// Every public event here follows the same pattern. Add stores the handler, creates the
-		/// callback delegate once, and registers it with the native engine. Remove passes null to
-		/// the native setter, then detaches the handler.
+		/// callback delegate once, and registers it with the native engine. Remove detaches the
+		/// handler, then passes null to the native setter once no handler is left.
 		/// </summary>
 		public event System.EventHandler OnAudioDeviceSelected
 		{
@@ -70,8 +70,8 @@ namespace VidGrab
                     _SetOnAudioDeviceSelected(m_VideoGrabber, m_OnAudioDeviceSelectedCb); }
                   // Remove never resets m_OnAudioDeviceSelectedCb, so any later add reuses the
                   // delegate created by the first add.
-                  remove { _SetOnAudioDeviceSelected(m_VideoGrabber, null);
-                    OnAudioDeviceSelected_ -= value; }
+                  remove { OnAudioDeviceSelected_ -= value;
+                    if (OnAudioDeviceSelected_ == null) _SetOnAudioDeviceSelected(m_VideoGrabber, null); }
 		}
 
 		public event OnAudioPeakEventHandler OnAudioPeak
@@ -80,8 +80,8 @@ namespace VidGrab
                     if (m_OnAudioPeakCb == null)
                     { m_OnAudioPeakCb = OnAudioPeakCb; }
                     _SetOnAudioPeak(m_VideoGrabber, m_OnAudioPeakCb); }
-                  remove { _SetOnAudioPeak(m_VideoGrabber, null);
-                    OnAudioPeak_ -= value; }
+                  remove { OnAudioPeak_ -= value;
+                    if (OnAudioPeak_ == null) _SetOnAudioPeak(m_VideoGrabber, null); }
 		}
 
 		public event OnAuthenticationNeededEventHandler OnAuthenticationNeeded
@@ -90,8 +90,8 @@ namespace VidGrab
                     if (m_OnAuthenticationNeededCb == null)
                     { m_OnAuthenticationNeededCb = OnAuthenticationNeededCb; }
                     _SetOnAuthenticationNeeded(m_VideoGrabber, m_OnAuthenticationNeededCb); }
-                  remove { _SetOnAuthenticationNeeded(m_VideoGrabber, null);
-                    OnAuthenticationNeeded_ -= value; }
+                  remove { OnAuthenticationNeeded_ -= value;
+                    if (OnAuthenticationNeeded_ == null) _SetOnAuthenticationNeeded(m_VideoGrabber, null); }
 		}
 
 		public event OnAVIDurationUpdatedEventHandler OnAVIDurationUpdated
@@ -100,8 +100,8 @@ namespace VidGrab
                     if (m_OnAVIDurationUpdatedCb == null)
                     { m_OnAVIDurationUpdatedCb = OnAVIDurationUpdatedCb; }
                     _SetOnAVIDurationUpdated(m_VideoGrabber, m_OnAVIDurationUpdatedCb); }
-                  remove { _SetOnAVIDurationUpdated(m_VideoGrabber, null);
-                    OnAVIDurationUpdated_ -= value; }
+                  remove { OnAVIDurationUpdated_ -= value;
+                    if (OnAVIDurationUpdated_ == null) _SetOnAVIDurationUpdated(m_VideoGrabber, null); }
 		}
 
 		public event System.EventHandler OnBacktimedFramesCountReached
@@ -110,8 +110,8 @@ namespace VidGrab
                     if (m_OnBacktimedFramesCountReachedCb == null)
                     { m_OnBacktimedFramesCountReachedCb = OnBacktimedFramesCountReachedCb; }
                     _SetOnBacktimedFramesCountReached(m_VideoGrabber, m_OnBacktimedFramesCountReachedCb); }
-                  remove { _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
-                    OnBacktimedFramesCountReached_ -= value; }
+                  remove { OnBacktimedFramesCountReached_ -= value;
+                    if (OnBacktimedFramesCountReached_ == null) _SetOnBacktimedFramesCountReached(m_VideoGrabber, null); }
 		}
 
 		public event OnBitmapsLoadingProgressEventHandler OnBitmapsLoadingProgress
@@ -120,8 +120,8 @@ namespace VidGrab
                     if (m_OnBitmapsLoadingProgressCb == null)
                     { m_OnBitmapsLoadingProgressCb = OnBitmapsLoadingProgressCb; }
                     _SetOnBitmapsLoadingProgress(m_VideoGrabber, m_OnBitmapsLoadingProgressCb); }
-                  remove { _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
-                    OnBitmapsLoadingProgress_ -= value; }
+                  remove { OnBitmapsLoadingProgress_ -= value;
+                    if (OnBitmapsLoadingProgress_ == null) _SetOnBitmapsLoadingProgress(m_VideoGrabber, null); }
 		}
 
 		/// <summary>
@@ -136,8 +136,8 @@ namespace VidGrab
                     if (m_OnClickCb == null)
                     { m_OnClickCb = OnClickCb; }
                     _SetOnClick(m_VideoGrabber, m_OnClickCb); }
-                  remove { _SetOnClick(m_VideoGrabber, null);
-                    OnClick_ -= value; }
+                  remove { OnClick_ -= value;
+                    if (OnClick_ == null) _SetOnClick(m_VideoGrabber, null); }
 		}
 
 		public event OnClientConnectionEventHandler OnClientConnection
@@ -146,8 +146,8 @@ namespace VidGrab
                     if (m_OnClientConnectionCb == null)
                     { m_OnClientConnectionCb = OnClientConnectionCb; }
                     _SetOnClientConnection(m_VideoGrabber, m_OnClientConnectionCb); }
-                  remove { _SetOnClientConnection(m_VideoGrabber, null);
-                    OnClientConnection_ -= value; }
+                  remove { OnClientConnection_ -= value;
+                    if (OnClientConnection_ == null) _SetOnClientConnection(m_VideoGrabber, null); }
 		}
 
 		public event OnColorKeyChangeEventHandler OnColorKeyChange
@@ -156,8 +156,8 @@ namespace VidGrab
                     if (m_OnColorKeyChangeCb == null)
                     { m_OnColorKeyChangeCb = OnColorKeyChangeCb; }
                     _SetOnColorKeyChange(m_VideoGrabber, m_OnColorKeyChangeCb); }
-                  remove { _SetOnColorKeyChange(m_VideoGrabber, null);
-                    OnColorKeyChange_ -= value; }
+                  remove { OnColorKeyChange_ -= value;
+                    if (OnColorKeyChange_ == null) _SetOnColorKeyChange(m_VideoGrabber, null); }
 		}
 
 		public event OnCopyPreallocDataCompletedEventHandler OnCopyPreallocDataCompleted
@@ -166,8 +166,8 @@ namespace VidGrab
                     if (m_OnCopyPreallocDataCompletedCb == null)
                     { m_OnCopyPreallocDataCompletedCb = OnCopyPreallocDataCompletedCb; }
                     _SetOnCopyPreallocDataCompleted(m_VideoGrabber, m_OnCopyPreallocDataCompletedCb); }
-                  remove { _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
-                    OnCopyPreallocDataCompleted_ -= value; }
+                  remove { OnCopyPreallocDataCompleted_ -= value;
+                    if (OnCopyPreallocDataCompleted_ == null) _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null); }
 		}
 
 		public event OnCopyPreallocDataProgressEventHandler OnCopyPreallocDataProgress
@@ -176,8 +176,8 @@ namespace VidGrab
                     if (m_OnCopyPreallocDataProgressCb == null)
                     { m_OnCopyPreallocDataProgressCb = OnCopyPreallocDataProgressCb; }
                     _SetOnCopyPreallocDataProgress(m_VideoGrabber, m_OnCopyPreallocDataProgressCb); }
-                  remove { _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
-                    OnCopyPreallocDataProgress_ -= value; }
+                  remove { OnCopyPreallocDataProgress_ -= value;
+                    if (OnCopyPreallocDataProgress_ == null) _SetOnCopyPreallocDataProgress(m_VideoGrabber, null); }
 		}
 
 		public event OnCopyPreallocDataStartedEventHandler OnCopyPreallocDataStarted
@@ -186,8 +186,8 @@ namespace VidGrab
                     if (m_OnCopyPreallocDataStartedCb == null)
                     { m_OnCopyPreallocDataStartedCb = OnCopyPreallocDataStartedCb; }
                     _SetOnCopyPreallocDataStarted(m_VideoGrabber, m_OnCopyPreallocDataStartedCb); }
-                  remove { _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
-                    OnCopyPreallocDataStarted_ -= value; }
+                  remove { OnCopyPreallocDataStarted_ -= value;
+                    if (OnCopyPreallocDataStarted_ == null) _SetOnCopyPreallocDataStarted(m_VideoGrabber, null); }
 		}
 
 		public event OnCreatePreallocFileCompletedEventHandler OnCreatePreallocFileCompleted
@@ -196,8 +196,8 @@ namespace VidGrab
                     if (m_OnCreatePreallocFileCompletedCb == null)
                     { m_OnCreatePreallocFileCompletedCb = OnCreatePreallocFileCompletedCb; }
                     _SetOnCreatePreallocFileCompleted(m_VideoGrabber, m_OnCreatePreallocFileCompletedCb); }
-                  remove { _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
-                    OnCreatePreallocFileCompleted_ -= value; }
+                  remove { OnCreatePreallocFileCompleted_ -= value;
+                    if (OnCreatePreallocFileCompleted_ == null) _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null); }
 		}
 
 		public event OnCreatePreallocFileProgressEventHandler OnCreatePreallocFileProgress
@@ -206,8 +206,8 @@ namespace VidGrab
                     if (m_OnCreatePreallocFileProgressCb == null)
                     { m_OnCreatePreallocFileProgressCb = OnCreatePreallocFileProgressCb; }
                     _SetOnCreatePreallocFileProgress(m_VideoGrabber, m_OnCreatePreallocFileProgressCb); }
-                  remove { _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
-                    OnCreatePreallocFileProgress_ -= value; }
+                  remove { OnCreatePreallocFileProgress_ -= value;
+                    if (OnCreatePreallocFileProgress_ == null) _SetOnCreatePreallocFileProgress(m_VideoGrabber, null); }
 		}
 
 		public event OnCreatePreallocFileStartedEventHandler OnCreatePreallocFileStarted
@@ -216,8 +216,8 @@ namespace VidGrab
                     if (m_OnCreatePreallocFileStartedCb == null)
                     { m_OnCreatePreallocFileStartedCb = OnCreatePreallocFileStartedCb; }
                     _SetOnCreatePreallocFileStarted(m_VideoGrabber, m_OnCreatePreallocFileStartedCb); }
-                  remove { _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
-                    OnCreatePreallocFileStarted_ -= value; }
+                  remove { OnCreatePreallocFileStarted_ -= value;
+                    if (OnCreatePreallocFileStarted_ == null) _SetOnCreatePreallocFileStarted(m_VideoGrabber, null); }
 		}
 
 		/// <summary>
@@ -230,8 +230,8 @@ namespace VidGrab
                     if (m_OnDblClickCb == null)
                     { m_OnDblClickCb = OnDblClickCb; }
                     _SetOnDblClick(m_VideoGrabber, m_OnDblClickCb); }
-                  remove { _SetOnDblClick(m_VideoGrabber, null);
-                    OnDblClick_ -= value; }
+                  remove { OnDblClick_ -= value;
+                    if (OnDblClick_ == null) _SetOnDblClick(m_VideoGrabber, null); }
 		}
 
 		public event OnDeviceArrivalOrRemovalEventHandler OnDeviceArrivalOrRemoval
@@ -240,8 +240,8 @@ namespace VidGrab
                     if (m_OnDeviceArrivalOrRemovalCb == null)
                     { m_OnDeviceArrivalOrRemovalCb = OnDeviceArrivalOrRemovalCb; }
                     _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, m_OnDeviceArrivalOrRemovalCb); }
-                  remove { _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
-                    OnDeviceArrivalOrRemoval_ -= value; }
+                  remove { OnDeviceArrivalOrRemoval_ -= value;
+                    if (OnDeviceArrivalOrRemoval_ == null) _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null); }
 		}
 
 		public event System.EventHandler OnDeviceLost
@@ -250,8 +250,8 @@ namespace VidGrab
                     if (m_OnDeviceLostCb == null)
                     { m_OnDeviceLostCb = OnDeviceLostCb; }
                     _SetOnDeviceLost(m_VideoGrabber, m_OnDeviceLostCb); }
-                  remove { _SetOnDeviceLost(m_VideoGrabber, null);
-                    OnDeviceLost_ -= value; }
+                  remove { OnDeviceLost_ -= value;
+                    if (OnDeviceLost_ == null) _SetOnDeviceLost(m_VideoGrabber, null); }
 		}
 
 		public event OnDirectNetworkStreamingHostUrlEventHandler OnDirectNetworkStreamingHostUrl
@@ -260,8 +260,8 @@ namespace VidGrab
                     if (m_OnDirectNetworkStreamingHostUrlCb == null)
                     { m_OnDirectNetworkStreamingHostUrlCb = OnDirectNetworkStreamingHostUrlCb; }
                     _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, m_OnDirectNetworkStreamingHostUrlCb); }
-                  remove { _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
-                    OnDirectNetworkStreamingHostUrl_ -= value; }
+                  remove { OnDirectNetworkStreamingHostUrl_ -= value;
+                    if (OnDirectNetworkStreamingHostUrl_ == null) _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null); }
 		}
 
 		public event System.EventHandler OnDiskFull
@@ -270,8 +270,8 @@ namespace VidGrab
                     if (m_OnDiskFullCb == null)
                     { m_OnDiskFullCb = OnDiskFullCb; }
                     _SetOnDiskFull(m_VideoGrabber, m_OnDiskFullCb); }
-                  remove { _SetOnDiskFull(m_VideoGrabber, null);
-                    OnDiskFull_ -= value; }
+                  remove { OnDiskFull_ -= value;
+                    if (OnDiskFull_ == null) _SetOnDiskFull(m_VideoGrabber, null); }
 		}
 
 		/// <summary>
@@ -285,8 +285,8 @@ namespace VidGrab
                     if (m_OnDragDropCb == null)
                     { m_OnDragDropCb = OnDragDropCb; }
                     _SetOnDragDrop(m_VideoGrabber, m_OnDragDropCb); }
-                  remove { _SetOnDragDrop(m_VideoGrabber, null);
-                    OnDragDrop_ -= value; }
+                  remove { OnDragDrop_ -= value;
+                    if (OnDragDrop_ == null) _SetOnDragDrop(m_VideoGrabber, null); }
 		}
 
 		/// <summary>
@@ -299,8 +299,8 @@ namespace VidGrab
                     if (m_OnDragOverCb == null)
                     { m_OnDragOverCb = OnDragOverCb; }
                     _SetOnDragOver(m_VideoGrabber, m_OnDragOverCb); }
-                  remove { _SetOnDragOver(m_VideoGrabber, null);
-                    OnDragOver_ -= value; }
+                  remove { OnDragOver_ -= value;
+                    if (OnDragOver_ == null) _SetOnDragOver(m_VideoGrabber, null); }
 		}
 
 		public event OnDVCommandCompletedEventHandler OnDVCommandCompleted
@@ -309,8 +309,8 @@ namespace VidGrab
                     if (m_OnDVCommandCompletedCb == null)
                     { m_OnDVCommandCompletedCb = OnDVCommandCompletedCb; }
                     _SetOnDVCommandCompleted(m_VideoGrabber, m_OnDVCommandCompletedCb); }
-                  remove { _SetOnDVCommandCompleted(m_VideoGrabber, null);
-                    OnDVCommandCompleted_ -= value; }
+                  remove { OnDVCommandCompleted_ -= value;
+                    if (OnDVCommandCompleted_ == null) _SetOnDVCommandCompleted(m_VideoGrabber, null); }
 		}
 
 		public event OnDVDiscontinuityEventHandler OnDVDiscontinuity
@@ -319,8 +319,8 @@ namespace VidGrab
                     if (m_OnDVDiscontinuityCb == null)
                     { m_OnDVDiscontinuityCb = OnDVDiscontinuityCb; }
                     _SetOnDVDiscontinuity(m_VideoGrabber, m_OnDVDiscontinuityCb); }
-                  remove { _SetOnDVDiscontinuity(m_VideoGrabber, null);
-                    OnDVDiscontinuity_ -= value; }
+                  remove { OnDVDiscontinuity_ -= value;
+                    if (OnDVDiscontinuity_ == null) _SetOnDVDiscontinuity(m_VideoGrabber, null); }
 		}
 
 		public event OnEnumerateWindowsEventHandler OnEnumerateWindows
@@ -329,8 +329,8 @@ namespace VidGrab
                     if (m_OnEnumerateWindowsCb == null)
                     { m_OnEnumerateWindowsCb = OnEnumerateWindowsCb; }
                     _SetOnEnumerateWindows(m_VideoGrabber, m_OnEnumerateWindowsCb); }
-                  remove { _SetOnEnumerateWindows(m_VideoGrabber, null);
-                    OnEnumerateWindows_ -= value; }
+                  remove { OnEnumerateWindows_ -= value;
+                    if (OnEnumerateWindows_ == null) _SetOnEnumerateWindows(m_VideoGrabber, null); }
 		}
 
 		public event System.EventHandler OnFirstFrameReceived
@@ -339,8 +339,8 @@ namespace VidGrab
                     if (m_OnFirstFrameReceivedCb == null)
                     { m_OnFirstFrameReceivedCb = OnFirstFrameReceivedCb; }
                     _SetOnFirstFrameReceived(m_VideoGrabber, m_OnFirstFrameReceivedCb); }
-                  remove { _SetOnFirstFrameReceived(m_VideoGrabber, null);
-                    OnFirstFrameReceived_ -= value; }
+                  remove { OnFirstFrameReceived_ -= value;
+                    if (OnFirstFrameReceived_ == null) _SetOnFirstFrameReceived(m_VideoGrabber, null); }
 		}
 
 		public event OnFrameBitmapEventHandler OnFrameBitmap
@@ -352,8 +352,8 @@ namespace VidGrab
                     if (m_OnFrameBitmapCb == null)
                     { m_OnFrameBitmapCb = OnFrameBitmapCb; }
                     _SetOnFrameBitmap(m_VideoGrabber, m_OnFrameBitmapCb); }
-                  remove { _SetOnFrameBitmap(m_VideoGrabber, null);
-                    OnFrameBitmap_ -= value; }
+                  remove { OnFrameBitmap_ -= value;
+                    if (OnFrameBitmap_ == null) _SetOnFrameBitmap(m_VideoGrabber, null); }
 		}
 
 		public event OnFrameCaptureCompletedEventHandler OnFrameCaptureCompleted
@@ -362,8 +362,8 @@ namespace VidGrab
                     if (m_OnFrameCaptureCompletedCb == null)
                     { m_OnFrameCaptureCompletedCb = OnFrameCaptureCompletedCb; }
                     _SetOnFrameCaptureCompleted(m_VideoGrabber, m_OnFrameCaptureCompletedCb); }
-                  remove { _SetOnFrameCaptureCompleted(m_VideoGrabber, null);
-                    OnFrameCaptureCompleted_ -= value; }
+                  remove { OnFrameCaptureCompleted_ -= value;
+                    if (OnFrameCaptureCompleted_ == null) _SetOnFrameCaptureCompleted(m_VideoGrabber, null); }
 		}
 
 		public event OnFrameOverlayUsingDCEventHandler OnFrameOverlayUsingDC
@@ -375,8 +375,8 @@ namespace VidGrab
                     // handler therefore leaves the same function pointer registered with the
                     // native engine.
                     _SetOnFrameOverlayUsingDC(m_VideoGrabber, m_OnFrameOverlayUsingDCCb); }
-                  remove { _SetOnFrameOverlayUsingDC(m_VideoGrabber, null);
-                    OnFrameOverlayUsingDC_ -= value; }
+                  remove { OnFrameOverlayUsingDC_ -= value;
+                    if (OnFrameOverlayUsingDC_ == null) _SetOnFrameOverlayUsingDC(m_VideoGrabber, null); }
 		}
 
 		public event OnFrameOverlayUsingDIBEventHandler OnFrameOverlayUsingDIB
@@ -388,8 +388,8 @@ namespace VidGrab
                     // handler therefore leaves the same function pointer registered with the
                     // native engine.
                     _SetOnFrameOverlayUsingDIB(m_VideoGrabber, m_OnFrameOverlayUsingDIBCb); }
-                  remove { _SetOnFrameOverlayUsingDIB(m_VideoGrabber, null);
-                    OnFrameOverlayUsingDIB_ -= value; }
+                  remove { OnFrameOverlayUsingDIB_ -= value;
+                    if (OnFrameOverlayUsingDIB_ == null) _SetOnFrameOverlayUsingDIB(m_VideoGrabber, null); }
 		}
 
 		public event OnFrameProgressEventHandler OnFrameProgress
@@ -398,8 +398,8 @@ namespace VidGrab
                     if (m_OnFrameProgressCb == null)
                     { m_OnFrameProgressCb = OnFrameProgressCb; }
                     _SetOnFrameProgress(m_VideoGrabber, m_OnFrameProgressCb); }
-                  remove { _SetOnFrameProgress(m_VideoGrabber, null);
-                    OnFrameProgress_ -= value; }
+                  remove { OnFrameProgress_ -= value;
+                    if (OnFrameProgress_ == null) _SetOnFrameProgress(m_VideoGrabber, null); }
 		}
 
 		public event OnFrameProgress2EventHandler OnFrameProgress2
@@ -408,8 +408,8 @@ namespace VidGrab
                     if (m_OnFrameProgress2Cb == null)
                     { m_OnFrameProgress2Cb = OnFrameProgress2Cb; }
                     _SetOnFrameProgress2(m_VideoGrabber, m_OnFrameProgress2Cb); }
-                  remove { _SetOnFrameProgress2(m_VideoGrabber, null);
-                    OnFrameProgress2_ -= value; }
+                  remove { OnFrameProgress2_ -= value;
+                    if (OnFrameProgress2_ == null) _SetOnFrameProgress2(m_VideoGrabber, null); }
 		}
 
 		public event System.EventHandler OnGraphBuilt
@@ -418,8 +418,8 @@ namespace VidGrab
                     if (m_OnGraphBuiltCb == null)
                     { m_OnGraphBuiltCb = OnGraphBuiltCb; }
                     _SetOnGraphBuilt(m_VideoGrabber, m_OnGraphBuiltCb); }
-                  remove { _SetOnGraphBuilt(m_VideoGrabber, null);
-                    OnGraphBuilt_ -= value; }
+                  remove { OnGraphBuilt_ -= value;
+                    if (OnGraphBuilt_ == null) _SetOnGraphBuilt(m_VideoGrabber, null); }
 		}
 
 		public event System.EventHandler OnInactive
@@ -428,8 +428,8 @@ namespace VidGrab
                     if (m_OnInactiveCb == null)
                     { m_OnInactiveCb = OnInactiveCb; }
                     _SetOnInactive(m_VideoGrabber, m_OnInactiveCb); }
-                  remove { _SetOnInactive(m_VideoGrabber, null);
-                    OnInactive_ -= value; }
+                  remove { OnInactive_ -= value;
+                    if (OnInactive_ == null) _SetOnInactive(m_VideoGrabber, null); }
 		}
 
 		/// <summary>
@@ -443,8 +443,8 @@ namespace VidGrab
                     if (m_OnKeyPressCb == null)
                     { m_OnKeyPressCb = OnKeyPressCb; }
                     _SetOnKeyPress(m_VideoGrabber, m_OnKeyPressCb); }
-                  remove { _SetOnKeyPress(m_VideoGrabber, null);
-                    OnKeyPress_ -= value; }
+                  remove { OnKeyPress_ -= value;
+                    if (OnKeyPress_ == null) _SetOnKeyPress(m_VideoGrabber, null); }
 		}
 
 		public event System.EventHandler OnLastCommandCompleted
@@ -453,8 +453,8 @@ namespace VidGrab
                     if (m_OnLastCommandCompletedCb == null)
                     { m_OnLastCommandCompletedCb = OnLastCommandCompletedCb; }
                     _SetOnLastCommandCompleted(m_VideoGrabber, m_OnLastCommandCompletedCb); }
-                  remove { _SetOnLastCommandCompleted(m_VideoGrabber, null);
-                    OnLastCommandCompleted_ -= value; }
+                  remove { OnLastCommandCompleted_ -= value;
+                    if (OnLastCommandCompleted_ == null) _SetOnLastCommandCompleted(m_VideoGrabber, null); }
 		}
 
 		public event OnLogEventHandler OnLog
@@ -463,8 +463,8 @@ namespace VidGrab
                     if (m_OnLogCb == null)
                     { m_OnLogCb = OnLogCb; }
                     _SetOnLog(m_VideoGrabber, m_OnLogCb); }
-                  remove { _SetOnLog(m_VideoGrabber, null);
-                    OnLog_ -= value; }
+                  remove { OnLog_ -= value;
+                    if (OnLog_ == null) _SetOnLog(m_VideoGrabber, null); }
 		}
 
 		public event OnMotionDetectedEventHandler OnMotionDetected
@@ -473,8 +473,8 @@ namespace VidGrab
                     if (m_OnMotionDetectedCb == null)
                     { m_OnMotionDetectedCb = OnMotionDetectedCb; }
                     _SetOnMotionDetected(m_VideoGrabber, m_OnMotionDetectedCb); }
-                  remove { _SetOnMotionDetected(m_VideoGrabber, null);
-                    OnMotionDetected_ -= value; }
+                  remove { OnMotionDetected_ -= value;
+                    if (OnMotionDetected_ == null) _SetOnMotionDetected(m_VideoGrabber, null); }
 		}
 
 		public event OnMotionNotDetectedEventHandler OnMotionNotDetected
@@ -483,8 +483,8 @@ namespace VidGrab
                     if (m_OnMotionNotDetectedCb == null)
                     { m_OnMotionNotDetectedCb = OnMotionNotDetectedCb; }
                     _SetOnMotionNotDetected(m_VideoGrabber, m_OnMotionNotDetectedCb); }
-                  remove { _SetOnMotionNotDetected(m_VideoGrabber, null);
-                    OnMotionNotDetected_ -= value; }
+                  remove { OnMotionNotDetected_ -= value;
+                    if (OnMotionNotDetected_ == null) _SetOnMotionNotDetected(m_VideoGrabber, null); }
 		}
 
 		/// <summary>
@@ -497,8 +497,8 @@ namespace VidGrab
                     if (m_OnMouseDownCb == null)
                     { m_OnMouseDownCb = OnMouseDownCb; }
                     _SetOnMouseDown(m_VideoGrabber, m_OnMouseDownCb); }
-                  remove { _SetOnMouseDown(m_VideoGrabber, null);
-                    OnMouseDown_ -= value; }
+                  remove { OnMouseDown_ -= value;
+                    if (OnMouseDown_ == null) _SetOnMouseDown(m_VideoGrabber, null); }
 		}
 
 		/// <summary>
@@ -511,8 +511,8 @@ namespace VidGrab
                     if (m_OnMouseMoveCb == null)
                     { m_OnMouseMoveCb = OnMouseMoveCb; }
                     _SetOnMouseMove(m_VideoGrabber, m_OnMouseMoveCb); }
-                  remove { _SetOnMouseMove(m_VideoGrabber, null);
-                    OnMouseMove_ -= value; }
+                  remove { OnMouseMove_ -= value;
+                    if (OnMouseMove_ == null) _SetOnMouseMove(m_VideoGrabber, null); }
 		}
 
 		/// <summary>
@@ -525,8 +525,8 @@ namespace VidGrab
                     if (m_OnMouseUpCb == null)
                     { m_OnMouseUpCb = OnMouseUpCb; }
                     _SetOnMouseUp(m_VideoGrabber, m_OnMouseUpCb); }
-                  remove { _SetOnMouseUp(m_VideoGrabber, null);
-                    OnMouseUp_ -= value; }
+                  remove { OnMouseUp_ -= value;
+                    if (OnMouseUp_ == null) _SetOnMouseUp(m_VideoGrabber, null); }
 		}
 
 		/// <summary>
@@ -539,8 +539,8 @@ namespace VidGrab
                     if (m_OnMouseWheelCb == null)
                     { m_OnMouseWheelCb = OnMouseWheelCb; }
                     _SetOnMouseWheel(m_VideoGrabber, m_OnMouseWheelCb); }
-                  remove { _SetOnMouseWheel(m_VideoGrabber, null);
-                    OnMouseWheel_ -= value; }
+                  remove { OnMouseWheel_ -= value;
+                    if (OnMouseWheel_ == null) _SetOnMouseWheel(m_VideoGrabber, null); }
 		}
 
 		public event System.EventHandler OnNoVideoDevices
@@ -549,8 +549,8 @@ namespace VidGrab
                     if (m_OnNoVideoDevicesCb == null)
                     { m_OnNoVideoDevicesCb = OnNoVideoDevicesCb; }
                     _SetOnNoVideoDevices(m_VideoGrabber, m_OnNoVideoDevicesCb); }
-                  remove { _SetOnNoVideoDevices(m_VideoGrabber, null);
-                    OnNoVideoDevices_ -= value; }
+                  remove { OnNoVideoDevices_ -= value;
+                    if (OnNoVideoDevices_ == null) _SetOnNoVideoDevices(m_VideoGrabber, null); }
 		}
 
 		public event OnPlayerBufferingDataEventHandler OnPlayerBufferingData
@@ -559,8 +559,8 @@ namespace VidGrab
                     if (m_OnPlayerBufferingDataCb == null)
                     { m_OnPlayerBufferingDataCb = OnPlayerBufferingDataCb; }
                     _SetOnPlayerBufferingData(m_VideoGrabber, m_OnPlayerBufferingDataCb); }
-                  remove { _SetOnPlayerBufferingData(m_VideoGrabber, null);
-                    OnPlayerBufferingData_ -= value; }
+                  remove { OnPlayerBufferingData_ -= value;
+                    if (OnPlayerBufferingData_ == null) _SetOnPlayerBufferingData(m_VideoGrabber, null); }
 		}
 
 		public event System.EventHandler OnPlayerEndOfPlaylist
@@ -569,8 +569,8 @@ namespace VidGrab
                     if (m_OnPlayerEndOfPlaylistCb == null)
                     { m_OnPlayerEndOfPlaylistCb = OnPlayerEndOfPlaylistCb; }
                     _SetOnPlayerEndOfPlaylist(m_VideoGrabber, m_OnPlayerEndOfPlaylistCb); }
-                  remove { _SetOnPlayerEndOfPlaylist(m_VideoGrabber, null);
-                    OnPlayerEndOfPlaylist_ -= value; }
+                  remove { OnPlayerEndOfPlaylist_ -= value;
+                    if (OnPlayerEndOfPlaylist_ == null) _SetOnPlayerEndOfPlaylist(m_VideoGrabber, null); }
 		}
 
 	}

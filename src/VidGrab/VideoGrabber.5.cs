@@ -33,10 +33,11 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Passing null clears the engine's registration for this event. This happens before
-            // the handler is taken off the managed list.
-            _SetOnPlayerEndOfStream(this.m_VideoGrabber, null);
             this.OnPlayerEndOfStream_ -= value;
+            // Passing null clears the engine's registration for this event. This happens only once
+            // the last handler is taken off the managed list.
+            if (this.OnPlayerEndOfStream_ == null)
+                _SetOnPlayerEndOfStream(this.m_VideoGrabber, null);
         }
     }
 
@@ -58,9 +59,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // The engine registration is cleared with null before the managed handler is removed.
-            _SetOnPlayerOpened(this.m_VideoGrabber, null);
             this.OnPlayerOpened_ -= value;
+            // The engine registration is cleared with null once the last managed handler is removed.
+            if (this.OnPlayerOpened_ == null)
+                _SetOnPlayerOpened(this.m_VideoGrabber, null);
         }
     }
 
@@ -81,9 +83,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Null detaches the callback from the engine for this event.
-            _SetOnPlayerStateChanged(this.m_VideoGrabber, null);
             this.OnPlayerStateChanged_ -= value;
+            // Null detaches the callback from the engine for this event.
+            if (this.OnPlayerStateChanged_ == null)
+                _SetOnPlayerStateChanged(this.m_VideoGrabber, null);
         }
     }
 
@@ -103,9 +106,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Clears the engine-side registration before the managed list changes.
-            _SetOnPlayerUpdateTrackbarPosition(this.m_VideoGrabber, null);
             this.OnPlayerUpdateTrackbarPosition_ -= value;
+            // Clears the engine-side registration once the managed list is empty.
+            if (this.OnPlayerUpdateTrackbarPosition_ == null)
+                _SetOnPlayerUpdateTrackbarPosition(this.m_VideoGrabber, null);
         }
     }
 
@@ -125,9 +129,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Null removes the engine registration for preview-started notifications.
-            _SetOnPreviewStarted(this.m_VideoGrabber, null);
             this.OnPreviewStarted_ -= value;
+            // Null removes the engine registration for preview-started notifications.
+            if (this.OnPreviewStarted_ == null)
+                _SetOnPreviewStarted(this.m_VideoGrabber, null);
         }
     }
 
@@ -151,10 +156,11 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Clears the raw-audio callback on the engine side with null, then drops the managed
-            // handler.
-            _SetOnRawAudioSample(this.m_VideoGrabber, null);
             this.OnRawAudioSample_ -= value;
+            // Clears the raw-audio callback on the engine side with null once no managed handler
+            // is left.
+            if (this.OnRawAudioSample_ == null)
+                _SetOnRawAudioSample(this.m_VideoGrabber, null);
         }
     }
 
@@ -178,9 +184,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Null detaches the raw-video callback from the engine.
-            _SetOnRawVideoSample(this.m_VideoGrabber, null);
             this.OnRawVideoSample_ -= value;
+            // Null detaches the raw-video callback from the engine.
+            if (this.OnRawVideoSample_ == null)
+                _SetOnRawVideoSample(this.m_VideoGrabber, null);
         }
     }
 
@@ -201,8 +208,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnRecordingCompleted(this.m_VideoGrabber, null);
             this.OnRecordingCompleted_ -= value;
+            if (this.OnRecordingCompleted_ == null)
+                _SetOnRecordingCompleted(this.m_VideoGrabber, null);
         }
     }
 
@@ -222,9 +230,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Clears the engine registration for recording-paused notifications.
-            _SetOnRecordingPaused(this.m_VideoGrabber, null);
             this.OnRecordingPaused_ -= value;
+            // Clears the engine registration for recording-paused notifications.
+            if (this.OnRecordingPaused_ == null)
+                _SetOnRecordingPaused(this.m_VideoGrabber, null);
         }
     }
 
@@ -244,8 +253,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnRecordingReadyToStart(this.m_VideoGrabber, null);
             this.OnRecordingReadyToStart_ -= value;
+            if (this.OnRecordingReadyToStart_ == null)
+                _SetOnRecordingReadyToStart(this.m_VideoGrabber, null);
         }
     }
 
@@ -265,8 +275,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnRecordingStarted(this.m_VideoGrabber, null);
             this.OnRecordingStarted_ -= value;
+            if (this.OnRecordingStarted_ == null)
+                _SetOnRecordingStarted(this.m_VideoGrabber, null);
         }
     }
 
@@ -286,8 +297,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnReencodingCompleted(this.m_VideoGrabber, null);
             this.OnReencodingCompleted_ -= value;
+            if (this.OnReencodingCompleted_ == null)
+                _SetOnReencodingCompleted(this.m_VideoGrabber, null);
         }
     }
 
@@ -307,8 +319,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnReencodingProgress(this.m_VideoGrabber, null);
             this.OnReencodingProgress_ -= value;
+            if (this.OnReencodingProgress_ == null)
+                _SetOnReencodingProgress(this.m_VideoGrabber, null);
         }
     }
 
@@ -327,8 +340,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnReencodingStarted(this.m_VideoGrabber, null);
             this.OnReencodingStarted_ -= value;
+            if (this.OnReencodingStarted_ == null)
+                _SetOnReencodingStarted(this.m_VideoGrabber, null);
         }
     }
 
@@ -348,8 +362,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnReinitializing(this.m_VideoGrabber, null);
             this.OnReinitializing_ -= value;
+            if (this.OnReinitializing_ == null)
+                _SetOnReinitializing(this.m_VideoGrabber, null);
         }
     }
 
@@ -368,9 +383,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Clears the engine registration for resize notifications.
-            _SetOnResizeVideo(this.m_VideoGrabber, null);
             this.OnResizeVideo_ -= value;
+            // Clears the engine registration for resize notifications.
+            if (this.OnResizeVideo_ == null)
+                _SetOnResizeVideo(this.m_VideoGrabber, null);
         }
     }
 
@@ -390,8 +406,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnThirdPartyFilterConnected(this.m_VideoGrabber, null);
             this.OnThirdPartyFilterConnected_ -= value;
+            if (this.OnThirdPartyFilterConnected_ == null)
+                _SetOnThirdPartyFilterConnected(this.m_VideoGrabber, null);
         }
     }
 
@@ -410,8 +427,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnTVChannelScanCompleted(this.m_VideoGrabber, null);
             this.OnTVChannelScanCompleted_ -= value;
+            if (this.OnTVChannelScanCompleted_ == null)
+                _SetOnTVChannelScanCompleted(this.m_VideoGrabber, null);
         }
     }
 
@@ -431,8 +449,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnTVChannelScanStarted(this.m_VideoGrabber, null);
             this.OnTVChannelScanStarted_ -= value;
+            if (this.OnTVChannelScanStarted_ == null)
+                _SetOnTVChannelScanStarted(this.m_VideoGrabber, null);
         }
     }
 
@@ -453,8 +472,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnTVChannelSelected(this.m_VideoGrabber, null);
             this.OnTVChannelSelected_ -= value;
+            if (this.OnTVChannelSelected_ == null)
+                _SetOnTVChannelSelected(this.m_VideoGrabber, null);
         }
     }
 
@@ -474,9 +494,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Null detaches the compression-settings callback on the engine side.
-            _SetOnVideoCompressionSettings(this.m_VideoGrabber, null);
             this.OnVideoCompressionSettings_ -= value;
+            // Null detaches the compression-settings callback on the engine side.
+            if (this.OnVideoCompressionSettings_ == null)
+                _SetOnVideoCompressionSettings(this.m_VideoGrabber, null);
         }
     }
 
@@ -500,8 +521,9 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            _SetOnVideoDeviceSelected(this.m_VideoGrabber, null);
             this.OnVideoDeviceSelected_ -= value;
+            if (this.OnVideoDeviceSelected_ == null)
+                _SetOnVideoDeviceSelected(this.m_VideoGrabber, null);
         }
     }
 
@@ -521,9 +543,10 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         }
         remove
         {
-            // Clears the engine registration before the managed handler is removed.
-            _SetOnVideoFromBitmapsNextFrameNeeded(this.m_VideoGrabber, null);
             this.OnVideoFromBitmapsNextFrameNeeded_ -= value;
+            // Clears the engine registration once the last managed handler is removed.
+            if (this.OnVideoFromBitmapsNextFrameNeeded_ == null)
+                _SetOnVideoFromBitmapsNextFrameNeeded(this.m_VideoGrabber, null);
         }
     }
     #endregion
@@ -543,7 +566,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             System.EventArgs EventData = new System.EventArgs();
             // Handlers run synchronously on the thread the engine calls from. Nothing here
             // marshals the call to the UI thread.
-            this.OnAudioDeviceSelected_(this, EventData);
+            this.OnAudioDeviceSelected_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -560,7 +583,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.left_DB = Left_DB;
             EventData.right_Percent = Right_Percent;
             EventData.right_DB = Right_DB;
-            this.OnAudioPeak_(this, EventData);
+            this.OnAudioPeak_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -579,7 +602,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.server = Server;
             EventData.username = Username;
             EventData.password = Password;
-            this.OnAuthenticationNeeded_(this, EventData);
+            this.OnAuthenticationNeeded_?.Invoke(this, EventData);
             // Written back only after every handler has run. With several handlers sharing one
             // args object, the last assignment wins.
             Username = EventData.username;
@@ -600,7 +623,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frames = Frames;
             EventData.frameRate = FrameRate;
             EventData.duration = Duration;
-            this.OnAVIDurationUpdated_(this, EventData);
+            this.OnAVIDurationUpdated_?.Invoke(this, EventData);
             // For example, a handler that sets frameRate to 25.0 and leaves duration alone returns
             // 25.0 and the original Duration to the engine.
             FrameRate = EventData.frameRate;
@@ -612,7 +635,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnBacktimedFramesCountReached_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnBacktimedFramesCountReached_(this, EventData);
+            this.OnBacktimedFramesCountReached_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -629,7 +652,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.position = Position;
             EventData.duration = Duration;
             EventData.comment = Comment;
-            this.OnBitmapsLoadingProgress_(this, EventData);
+            this.OnBitmapsLoadingProgress_?.Invoke(this, EventData);
         }
     }
     void OnClickCb(int Object, int Sender)
@@ -637,7 +660,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnClick_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnClick_(this, EventData);
+            this.OnClick_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -651,7 +674,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.sender = Sender;
             EventData.connected = Connected;
             EventData.clientInfo = ClientInfo;
-            this.OnClientConnection_(this, EventData);
+            this.OnClientConnection_?.Invoke(this, EventData);
         }
     }
     void OnColorKeyChangeCb(int Object, int Sender, int ColorKey)
@@ -661,7 +684,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             TOnColorKeyChangeEventArgs EventData = new TOnColorKeyChangeEventArgs();
             EventData.sender = Sender;
             EventData.colorKey = ColorKey;
-            this.OnColorKeyChange_(this, EventData);
+            this.OnColorKeyChange_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -676,7 +699,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.sourceFile = SourceFile;
             EventData.destFile = DestFile;
             EventData.success = Success;
-            this.OnCopyPreallocDataCompleted_(this, EventData);
+            this.OnCopyPreallocDataCompleted_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -692,7 +715,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.percent = Percent;
             EventData.position = Position;
             EventData.duration = Duration;
-            this.OnCopyPreallocDataProgress_(this, EventData);
+            this.OnCopyPreallocDataProgress_?.Invoke(this, EventData);
         }
     }
     void OnCopyPreallocDataStartedCb(int Object, int Sender, string SourceFile, string DestFile)
@@ -703,7 +726,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.sender = Sender;
             EventData.sourceFile = SourceFile;
             EventData.destFile = DestFile;
-            this.OnCopyPreallocDataStarted_(this, EventData);
+            this.OnCopyPreallocDataStarted_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -717,7 +740,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.sender = Sender;
             EventData.fileName = FileName;
             EventData.success = Success;
-            this.OnCreatePreallocFileCompleted_(this, EventData);
+            this.OnCreatePreallocFileCompleted_?.Invoke(this, EventData);
         }
     }
     void OnCreatePreallocFileProgressCb(int Object, int Sender, int Percent, long Position, long Duration)
@@ -729,7 +752,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.percent = Percent;
             EventData.position = Position;
             EventData.duration = Duration;
-            this.OnCreatePreallocFileProgress_(this, EventData);
+            this.OnCreatePreallocFileProgress_?.Invoke(this, EventData);
         }
     }
     void OnCreatePreallocFileStartedCb(int Object, int Sender, string FileName)
@@ -739,7 +762,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             TOnFileNotificationEventArgs EventData = new TOnFileNotificationEventArgs();
             EventData.sender = Sender;
             EventData.fileName = FileName;
-            this.OnCreatePreallocFileStarted_(this, EventData);
+            this.OnCreatePreallocFileStarted_?.Invoke(this, EventData);
         }
     }
     void OnDblClickCb(int Object, int Sender)
@@ -747,7 +770,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnDblClick_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnDblClick_(this, EventData);
+            this.OnDblClick_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -764,7 +787,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.isVideoDevice = IsVideoDevice;
             EventData.deviceName = DeviceName;
             EventData.deviceIndex = DeviceIndex;
-            this.OnDeviceArrivalOrRemoval_(this, EventData);
+            this.OnDeviceArrivalOrRemoval_?.Invoke(this, EventData);
         }
     }
     void OnDeviceLostCb(int Object, int Sender)
@@ -772,7 +795,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnDeviceLost_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnDeviceLost_(this, EventData);
+            this.OnDeviceLost_?.Invoke(this, EventData);
         }
     }
     void OnDirectNetworkStreamingHostUrlCb(int Object, int Sender, string HostUrl, string HostName, int HostPort)
@@ -784,7 +807,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.hostUrl = HostUrl;
             EventData.hostName = HostName;
             EventData.hostPort = HostPort;
-            this.OnDirectNetworkStreamingHostUrl_(this, EventData);
+            this.OnDirectNetworkStreamingHostUrl_?.Invoke(this, EventData);
         }
     }
     void OnDiskFullCb(int Object, int Sender)
@@ -792,7 +815,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnDiskFull_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnDiskFull_(this, EventData);
+            this.OnDiskFull_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -807,7 +830,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.source = Source;
             EventData.x = X;
             EventData.y = Y;
-            this.OnDragDrop_(this, EventData);
+            this.OnDragDrop_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -825,7 +848,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.y = Y;
             EventData.state = State;
             EventData.accept = Accept;
-            this.OnDragOver_(this, EventData);
+            this.OnDragOver_?.Invoke(this, EventData);
             // For example, a handler setting accept to true makes the engine see true, even when
             // it passed false.
             Accept = EventData.accept;
@@ -839,7 +862,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.sender = Sender;
             EventData.newStateValue = NewStateValue;
             EventData.newStateLabel = NewStateLabel;
-            this.OnDVCommandCompleted_(this, EventData);
+            this.OnDVCommandCompleted_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -853,7 +876,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             TOnDVDiscontinuityEventArgs EventData = new TOnDVDiscontinuityEventArgs();
             EventData.sender = Sender;
             EventData.deliverNewFrame = DeliverNewFrame;
-            this.OnDVDiscontinuity_(this, EventData);
+            this.OnDVDiscontinuity_?.Invoke(this, EventData);
             DeliverNewFrame = EventData.deliverNewFrame;
         }
     }
@@ -866,7 +889,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.windowHandle = WindowHandle;
             EventData.windowName = WindowName;
             EventData.windowClass = WindowClass;
-            this.OnEnumerateWindows_(this, EventData);
+            this.OnEnumerateWindows_?.Invoke(this, EventData);
         }
     }
     void OnFirstFrameReceivedCb(int Object, int Sender)
@@ -874,7 +897,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnFirstFrameReceived_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnFirstFrameReceived_(this, EventData);
+            this.OnFirstFrameReceived_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -889,7 +912,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.sender = Sender;
             EventData.frameInfo = FrameInfo;
             EventData.bitmapInfo = BitmapInfo;
-            this.OnFrameBitmap_(this, EventData);
+            this.OnFrameBitmap_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -911,7 +934,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.fileName = FileName;
             EventData.success = Success;
             EventData.frameId = FrameId;
-            this.OnFrameCaptureCompleted_(this, EventData);
+            this.OnFrameCaptureCompleted_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -927,7 +950,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameNumber = FrameNumber;
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
-            this.OnFrameOverlayUsingDC_(this, EventData);
+            this.OnFrameOverlayUsingDC_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -943,7 +966,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameNumber = FrameNumber;
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
-            this.OnFrameOverlayUsingDIB_(this, EventData);
+            this.OnFrameOverlayUsingDIB_?.Invoke(this, EventData);
         }
     }
     void OnFrameProgressCb(int Object, int Sender, uint FrameNumber, long FrameTime, int FrameId)
@@ -955,7 +978,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameNumber = FrameNumber;
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
-            this.OnFrameProgress_(this, EventData);
+            this.OnFrameProgress_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -968,7 +991,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             TOnFrameProgress2EventArgs EventData = new TOnFrameProgress2EventArgs();
             EventData.sender = Sender;
             EventData.frameInfo = FrameInfo;
-            this.OnFrameProgress2_(this, EventData);
+            this.OnFrameProgress2_?.Invoke(this, EventData);
         }
     }
     void OnGraphBuiltCb(int Object, int Sender)
@@ -976,7 +999,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnGraphBuilt_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnGraphBuilt_(this, EventData);
+            this.OnGraphBuilt_?.Invoke(this, EventData);
         }
     }
     void OnInactiveCb(int Object, int Sender)
@@ -984,7 +1007,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnInactive_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnInactive_(this, EventData);
+            this.OnInactive_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -999,7 +1022,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.videoWindow = VideoWindow;
             EventData.key = Key;
             EventData.physicalKey = PhysicalKey;
-            this.OnKeyPress_(this, EventData);
+            this.OnKeyPress_?.Invoke(this, EventData);
             // A handler that replaces key changes the character the engine continues with.
             Key = EventData.key;
         }
@@ -1009,7 +1032,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnLastCommandCompleted_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnLastCommandCompleted_(this, EventData);
+            this.OnLastCommandCompleted_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -1024,7 +1047,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.logType = LogType;
             EventData.severity = Severity;
             EventData.infoMsg = InfoMsg;
-            this.OnLog_(this, EventData);
+            this.OnLog_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -1045,7 +1068,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
             EventData.captureFrame = CaptureFrame;
-            this.OnMotionDetected_(this, EventData);
+            this.OnMotionDetected_?.Invoke(this, EventData);
             // With several handlers the last assignment to captureFrame decides what the engine
             // receives.
             CaptureFrame = EventData.captureFrame;
@@ -1065,7 +1088,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
             EventData.captureFrame = CaptureFrame;
-            this.OnMotionNotDetected_(this, EventData);
+            this.OnMotionNotDetected_?.Invoke(this, EventData);
             CaptureFrame = EventData.captureFrame;
         }
     }
@@ -1082,7 +1105,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.button = Button;
             EventData.x = X;
             EventData.y = Y;
-            this.OnMouseDown_(this, EventData);
+            this.OnMouseDown_?.Invoke(this, EventData);
         }
     }
     void OnMouseMoveCb(int Object, int Sender, int VideoWindow, int X, int Y)
@@ -1094,7 +1117,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.videoWindow = VideoWindow;
             EventData.x = X;
             EventData.y = Y;
-            this.OnMouseMove_(this, EventData);
+            this.OnMouseMove_?.Invoke(this, EventData);
         }
     }
     void OnMouseUpCb(int Object, int Sender, int VideoWindow, TMouseButton Button, int X, int Y)
@@ -1107,7 +1130,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.button = Button;
             EventData.x = X;
             EventData.y = Y;
-            this.OnMouseUp_(this, EventData);
+            this.OnMouseUp_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -1123,7 +1146,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.directionUp = DirectionUp;
             EventData.x = X;
             EventData.y = Y;
-            this.OnMouseWheel_(this, EventData);
+            this.OnMouseWheel_?.Invoke(this, EventData);
         }
     }
     void OnNoVideoDevicesCb(int Object, int Sender)
@@ -1131,7 +1154,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnNoVideoDevices_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnNoVideoDevices_(this, EventData);
+            this.OnNoVideoDevices_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -1144,7 +1167,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             TOnPlayerBufferingDataEventArgs EventData = new TOnPlayerBufferingDataEventArgs();
             EventData.sender = Sender;
             EventData.startingToBuffer = StartingToBuffer;
-            this.OnPlayerBufferingData_(this, EventData);
+            this.OnPlayerBufferingData_?.Invoke(this, EventData);
         }
     }
     void OnPlayerEndOfPlaylistCb(int Object, int Sender)
@@ -1152,7 +1175,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnPlayerEndOfPlaylist_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnPlayerEndOfPlaylist_(this, EventData);
+            this.OnPlayerEndOfPlaylist_?.Invoke(this, EventData);
         }
     }
     void OnPlayerEndOfStreamCb(int Object, int Sender)
@@ -1160,7 +1183,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnPlayerEndOfStream_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnPlayerEndOfStream_(this, EventData);
+            this.OnPlayerEndOfStream_?.Invoke(this, EventData);
         }
     }
     void OnPlayerOpenedCb(int Object, int Sender)
@@ -1168,7 +1191,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnPlayerOpened_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnPlayerOpened_(this, EventData);
+            this.OnPlayerOpened_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -1182,7 +1205,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.sender = Sender;
             EventData.oldPlayerState = OldPlayerState;
             EventData.newPlayerState = NewPlayerState;
-            this.OnPlayerStateChanged_(this, EventData);
+            this.OnPlayerStateChanged_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -1198,7 +1221,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.frameNumber = FrameNumber;
             EventData.frameTime = FrameTime;
             EventData.frameId = FrameId;
-            this.OnPlayerUpdateTrackbarPosition_(this, EventData);
+            this.OnPlayerUpdateTrackbarPosition_?.Invoke(this, EventData);
         }
     }
     void OnPreviewStartedCb(int Object, int Sender)
@@ -1206,7 +1229,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
         if (this.OnPreviewStarted_ != null)
         {
             System.EventArgs EventData = new System.EventArgs();
-            this.OnPreviewStarted_(this, EventData);
+            this.OnPreviewStarted_?.Invoke(this, EventData);
         }
     }
     /// <summary>
@@ -1230,7 +1253,7 @@ public partial class VideoGrabber : System.Windows.Forms.UserControl, IDisposabl
             EventData.sampleStopTime = SampleStopTime;
             // Invoked synchronously on the engine's calling thread. The engine waits until every
             // handler returns before it continues.
-            this.OnRawAudioSample_(this, EventData);
+            this.OnRawAudioSample_?.Invoke(this, EventData);
         }
     }
     #endregion

@@ -54,7 +54,7 @@ private void OnRawVideoSampleCb(
     e.sampleStartTime = SampleStartTime;
     e.sampleStopTime = SampleStopTime;
 
-    OnRawVideoSample_(this, e);
+    OnRawVideoSample_?.Invoke(this, e);
   } // endif != null
 }
 
@@ -72,7 +72,7 @@ private void OnRecordingCompletedCb(
     e.sender = Sender;
     e.fileName = FileName;
     e.success = Success;
-    OnRecordingCompleted_(this, e);
+    OnRecordingCompleted_?.Invoke(this, e);
   } // endif != null
 
 }
@@ -247,7 +247,7 @@ private void OnRecordingPausedCb(
   // them.
   if (OnRecordingPaused_ != null)
   {
-    OnRecordingPaused_(this, new EventArgs());
+    OnRecordingPaused_?.Invoke(this, new EventArgs());
   } // endif != null
 }
 
@@ -257,7 +257,7 @@ private void OnRecordingReadyToStartCb(
 {
   if (OnRecordingReadyToStart_ != null)
   {
-    OnRecordingReadyToStart_(this, new EventArgs());
+    OnRecordingReadyToStart_?.Invoke(this, new EventArgs());
   } // endif != null
 }
 
@@ -271,7 +271,7 @@ private void OnRecordingStartedCb(
     TOnFileNotificationEventArgs e = new TOnFileNotificationEventArgs();
     e.sender = Sender;
     e.fileName = FileName;
-    OnRecordingStarted_(this, e);
+    OnRecordingStarted_?.Invoke(this, e);
   } // endif != null
 
 }
@@ -290,7 +290,7 @@ private void OnReencodingCompletedCb(
     e.sourceFile = SourceFile;
     e.destFile = DestFile;
     e.success = Success;
-    OnReencodingCompleted_(this, e);
+    OnReencodingCompleted_?.Invoke(this, e);
   } // endif != null
 }
 
@@ -308,7 +308,7 @@ private void OnReencodingProgressCb(
     e.percent = Percent;
     e.position = Position;
     e.duration = Duration;
-    OnReencodingProgress_(this, e);
+    OnReencodingProgress_?.Invoke(this, e);
   } // endif != null
 }
 
@@ -324,7 +324,7 @@ private void OnReencodingStartedCb(
     e.sender = Sender;
     e.sourceFile = SourceFile;
     e.destFile = DestFile;
-    OnReencodingStarted_(this, e);
+    OnReencodingStarted_?.Invoke(this, e);
   } // endif != null
 }
 
@@ -334,7 +334,7 @@ private void OnReinitializingCb(
 {
   if (OnReinitializing_ != null)
   {
-    OnReinitializing_(this, new EventArgs());
+    OnReinitializing_?.Invoke(this, new EventArgs());
   } // endif != null
 }
 
@@ -350,7 +350,7 @@ private void OnResizeVideoCb(
     e.sender = Sender;
     e.sourceWidth = SourceWidth;
     e.sourceHeight = SourceHeight;
-    OnResizeVideo_(this, e);
+    OnResizeVideo_?.Invoke(this, e);
   } // endif != null
 }
 
@@ -369,7 +369,7 @@ private void OnThirdPartyFilterConnectedCb(
     e.sender = Sender;
     e.location = Location;
     e.intf = Intf;
-    OnThirdPartyFilterConnected_(this, e);
+    OnThirdPartyFilterConnected_?.Invoke(this, e);
   } // endif != null
 }
 
@@ -379,7 +379,7 @@ private void OnTVChannelScanCompletedCb(
 {
   if (OnTVChannelScanCompleted_ != null)
   {
-    OnTVChannelScanCompleted_(this, new EventArgs());
+    OnTVChannelScanCompleted_?.Invoke(this, new EventArgs());
   } // endif != null
 }
 
@@ -395,7 +395,7 @@ private void OnTVChannelScanStartedCb(
     e.sender = Sender;
     e.minChannel = MinChannel;
     e.maxChannel = MaxChannel;
-    OnTVChannelScanStarted_(this, e);
+    OnTVChannelScanStarted_?.Invoke(this, e);
   } // endif != null
 }
 
@@ -423,7 +423,7 @@ private void OnTVChannelSelectedCb(
     e.overriddenVideoFrequency = OverriddenVideoFrequency;
     e.tunerVideoFrequency = TunerVideoFrequency;
     e.tunerAudioFrequency = TunerAudioFrequency;
-    OnTVChannelSelected_(this, e);
+    OnTVChannelSelected_?.Invoke(this, e);
   } // endif != null
 }
 
@@ -455,7 +455,7 @@ private void OnVideoCompressionSettingsCb(
     e.defaultQuality = DefaultQuality;
     e.defaultWindowSize = DefaultWindowSize;
     e.defaultDataRate = DefaultDataRate;
-    OnVideoCompressionSettings_(this, e);
+    OnVideoCompressionSettings_?.Invoke(this, e);
   } // endif != null
 }
 
@@ -465,7 +465,7 @@ private void OnVideoDeviceSelectedCb(
 {
   if (OnVideoDeviceSelected_ != null)
   {
-    OnVideoDeviceSelected_(this, new EventArgs());
+    OnVideoDeviceSelected_?.Invoke(this, new EventArgs());
   } // endif != null
 }
 
@@ -482,7 +482,7 @@ private void OnVideoFromBitmapsNextFrameNeededCb(
     TOnVideoFromBitmapsNextFrameNeededEventArgs e = new TOnVideoFromBitmapsNextFrameNeededEventArgs();
     e.sender = Sender;
     e.firstSample = FirstSample;
-    OnVideoFromBitmapsNextFrameNeeded_(this, e);
+    OnVideoFromBitmapsNextFrameNeeded_?.Invoke(this, e);
   } // endif != null
 }
 

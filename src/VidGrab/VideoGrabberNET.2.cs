@@ -230,7 +230,7 @@ namespace VidGrab
 		private delegate void TOnThirdPartyFilterConnectedCb([MarshalAs(UnmanagedType.I4)] int Object,
 		                                                     [MarshalAs(UnmanagedType.I4)] int Sender,
 		                                                     TThirdPartyFilterList Location,
-		                                                     [MarshalAs(UnmanagedType.IUnknown)] uint Intf);
+		                                                     [MarshalAs(UnmanagedType.U4)] uint Intf);
 
 		/// <summary>
 		/// These ten values arrive positionally: five Bool capability flags, then five defaults in

@@ -85,12 +85,13 @@ namespace VidGrabNoForm
       }
       remove
       {
-        // Passing null drops the native registration. The cached delegate stays in its field and
-        // is registered again on the next add.
-        _SetOnAudioDeviceSelected(m_VideoGrabber, null);
         // If a handler was added twice, removing it takes off one copy. Removing a handler that
         // was never added leaves the backing event unchanged.
         OnAudioDeviceSelected_ -= value;
+        // Once no handler is left, passing null drops the native registration. The cached delegate
+        // stays in its field and is registered again on the next add.
+        if (OnAudioDeviceSelected_ == null)
+          _SetOnAudioDeviceSelected(m_VideoGrabber, null);
       }
     }
 
@@ -108,8 +109,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnAudioPeak(m_VideoGrabber, null);
         OnAudioPeak_ -= value;
+        if (OnAudioPeak_ == null)
+          _SetOnAudioPeak(m_VideoGrabber, null);
       }
     }
 
@@ -127,8 +129,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnAuthenticationNeeded(m_VideoGrabber, null);
         OnAuthenticationNeeded_ -= value;
+        if (OnAuthenticationNeeded_ == null)
+          _SetOnAuthenticationNeeded(m_VideoGrabber, null);
       }
     }
 
@@ -146,8 +149,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnAVIDurationUpdated(m_VideoGrabber, null);
         OnAVIDurationUpdated_ -= value;
+        if (OnAVIDurationUpdated_ == null)
+          _SetOnAVIDurationUpdated(m_VideoGrabber, null);
       }
     }
 
@@ -166,8 +170,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
         OnBacktimedFramesCountReached_ -= value;
+        if (OnBacktimedFramesCountReached_ == null)
+          _SetOnBacktimedFramesCountReached(m_VideoGrabber, null);
       }
     }
 
@@ -185,8 +190,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
         OnBitmapsLoadingProgress_ -= value;
+        if (OnBitmapsLoadingProgress_ == null)
+          _SetOnBitmapsLoadingProgress(m_VideoGrabber, null);
       }
     }
 
@@ -205,8 +211,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnClientConnection(m_VideoGrabber, null);
         OnClientConnection_ -= value;
+        if (OnClientConnection_ == null)
+          _SetOnClientConnection(m_VideoGrabber, null);
       }
     }
 
@@ -224,8 +231,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnColorKeyChange(m_VideoGrabber, null);
         OnColorKeyChange_ -= value;
+        if (OnColorKeyChange_ == null)
+          _SetOnColorKeyChange(m_VideoGrabber, null);
       }
     }
 
@@ -245,8 +253,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
         OnCopyPreallocDataCompleted_ -= value;
+        if (OnCopyPreallocDataCompleted_ == null)
+          _SetOnCopyPreallocDataCompleted(m_VideoGrabber, null);
       }
     }
 
@@ -261,8 +270,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
         OnCopyPreallocDataProgress_ -= value;
+        if (OnCopyPreallocDataProgress_ == null)
+          _SetOnCopyPreallocDataProgress(m_VideoGrabber, null);
       }
     }
 
@@ -277,8 +287,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
         OnCopyPreallocDataStarted_ -= value;
+        if (OnCopyPreallocDataStarted_ == null)
+          _SetOnCopyPreallocDataStarted(m_VideoGrabber, null);
       }
     }
 
@@ -297,8 +308,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
         OnCreatePreallocFileCompleted_ -= value;
+        if (OnCreatePreallocFileCompleted_ == null)
+          _SetOnCreatePreallocFileCompleted(m_VideoGrabber, null);
       }
     }
 
@@ -313,8 +325,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
         OnCreatePreallocFileProgress_ -= value;
+        if (OnCreatePreallocFileProgress_ == null)
+          _SetOnCreatePreallocFileProgress(m_VideoGrabber, null);
       }
     }
 
@@ -329,8 +342,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
         OnCreatePreallocFileStarted_ -= value;
+        if (OnCreatePreallocFileStarted_ == null)
+          _SetOnCreatePreallocFileStarted(m_VideoGrabber, null);
       }
     }
 
@@ -349,8 +363,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnDblClick(m_VideoGrabber, null);
         OnDblClick_ -= value;
+        if (OnDblClick_ == null)
+          _SetOnDblClick(m_VideoGrabber, null);
       }
     }
 
@@ -368,8 +383,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
         OnDeviceArrivalOrRemoval_ -= value;
+        if (OnDeviceArrivalOrRemoval_ == null)
+          _SetOnDeviceArrivalOrRemoval(m_VideoGrabber, null);
       }
     }
 
@@ -387,8 +403,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnDeviceLost(m_VideoGrabber, null);
         OnDeviceLost_ -= value;
+        if (OnDeviceLost_ == null)
+          _SetOnDeviceLost(m_VideoGrabber, null);
       }
     }
 
@@ -407,8 +424,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
         OnDirectNetworkStreamingHostUrl_ -= value;
+        if (OnDirectNetworkStreamingHostUrl_ == null)
+          _SetOnDirectNetworkStreamingHostUrl(m_VideoGrabber, null);
       }
     }
 
@@ -427,8 +445,9 @@ namespace VidGrabNoForm
       }
       remove
       {
-        _SetOnDiskFull(m_VideoGrabber, null);
         OnDiskFull_ -= value;
+        if (OnDiskFull_ == null)
+          _SetOnDiskFull(m_VideoGrabber, null);
       }
     }
   }

@@ -19,7 +19,7 @@ namespace VidGrabNoForm
                 EventArgs e = new EventArgs();
                 // Plain EventArgs carries no fields, so the engine's Sender value is dropped here.
                 // Subscribers get only this wrapper as the sender.
-                OnAudioDeviceSelected_(this, e);
+                OnAudioDeviceSelected_?.Invoke(this, e);
             }
         }
 
@@ -39,7 +39,7 @@ namespace VidGrabNoForm
                 e.left_DB = Left_DB;
                 e.right_Percent = Right_Percent;
                 e.right_DB = Right_DB;
-                OnAudioPeak_(this, e);
+                OnAudioPeak_?.Invoke(this, e);
             }
         }
 
@@ -62,7 +62,7 @@ namespace VidGrabNoForm
                 e.server = Server;
                 e.username = Username;
                 e.password = Password;
-                OnAuthenticationNeeded_(this, e);
+                OnAuthenticationNeeded_?.Invoke(this, e);
                 // Credentials are copied back only after every attached handler has returned. When
                 // several subscribers assign them, the last assignment is the one the engine
                 // receives.
@@ -88,7 +88,7 @@ namespace VidGrabNoForm
                 e.frames = Frames;
                 e.frameRate = FrameRate;
                 e.duration = Duration;
-                OnAVIDurationUpdated_(this, e);
+                OnAVIDurationUpdated_?.Invoke(this, e);
                 // Both values are written back together after the handler returns. A subscriber
                 // that changes only one still returns the other unchanged.
                 FrameRate = e.frameRate;
@@ -103,7 +103,7 @@ namespace VidGrabNoForm
                 // Like the other parameterless notifications, this one is raised with empty args.
                 // Subscribers learn only that the count was reached, not which source reached it.
                 EventArgs e = new EventArgs();
-                OnBacktimedFramesCountReached_(this, e);
+                OnBacktimedFramesCountReached_?.Invoke(this, e);
             }
         }
 
@@ -121,7 +121,7 @@ namespace VidGrabNoForm
                 e.position = Position;
                 e.duration = Duration;
                 e.comment = Comment;
-                OnBitmapsLoadingProgress_(this, e);
+                OnBitmapsLoadingProgress_?.Invoke(this, e);
             }
         }
 
@@ -135,7 +135,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.connected = Connected;
                 e.clientInfo = ClientInfo;
-                OnClientConnection_(this, e);
+                OnClientConnection_?.Invoke(this, e);
             }
         }
 
@@ -148,7 +148,7 @@ namespace VidGrabNoForm
                 TOnColorKeyChangeEventArgs e = new TOnColorKeyChangeEventArgs();
                 e.sender = Sender;
                 e.colorKey = ColorKey;
-                OnColorKeyChange_(this, e);
+                OnColorKeyChange_?.Invoke(this, e);
             }
         }
 
@@ -163,7 +163,7 @@ namespace VidGrabNoForm
                 e.sourceFile = SourceFile;
                 e.destFile = DestFile;
                 e.success = Success;
-                OnCopyPreallocDataCompleted_(this, e);
+                OnCopyPreallocDataCompleted_?.Invoke(this, e);
             }
         }
 
@@ -179,7 +179,7 @@ namespace VidGrabNoForm
                 e.percent = Percent;
                 e.position = Position;
                 e.duration = Duration;
-                OnCopyPreallocDataProgress_(this, e);
+                OnCopyPreallocDataProgress_?.Invoke(this, e);
             }
         }
 
@@ -193,7 +193,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.sourceFile = SourceFile;
                 e.destFile = DestFile;
-                OnCopyPreallocDataStarted_(this, e);
+                OnCopyPreallocDataStarted_?.Invoke(this, e);
             }
         }
 
@@ -207,7 +207,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.fileName = FileName;
                 e.success = Success;
-                OnCreatePreallocFileCompleted_(this, e);
+                OnCreatePreallocFileCompleted_?.Invoke(this, e);
             }
         }
 
@@ -220,7 +220,7 @@ namespace VidGrabNoForm
                 e.percent = Percent;
                 e.position = Position;
                 e.duration = Duration;
-                OnCreatePreallocFileProgress_(this, e);
+                OnCreatePreallocFileProgress_?.Invoke(this, e);
             }
         }
 
@@ -233,7 +233,7 @@ namespace VidGrabNoForm
                 TOnFileNotificationEventArgs e = new TOnFileNotificationEventArgs();
                 e.sender = Sender;
                 e.fileName = FileName;
-                OnCreatePreallocFileStarted_(this, e);
+                OnCreatePreallocFileStarted_?.Invoke(this, e);
             }
         }
 
@@ -244,7 +244,7 @@ namespace VidGrabNoForm
                 // The double click is reported through the engine callback rather than a Windows
                 // Forms control event, and it carries no position or button data.
                 EventArgs e = new EventArgs();
-                OnDblClick_(this, e);
+                OnDblClick_?.Invoke(this, e);
             }
         }
 
@@ -261,7 +261,7 @@ namespace VidGrabNoForm
                 e.isVideoDevice = IsVideoDevice;
                 e.deviceName = DeviceName;
                 e.deviceIndex = DeviceIndex;
-                OnDeviceArrivalOrRemoval_(this, e);
+                OnDeviceArrivalOrRemoval_?.Invoke(this, e);
             }
         }
 
@@ -272,7 +272,7 @@ namespace VidGrabNoForm
                 // The fully qualified name is the same System.EventArgs type used by the other
                 // parameterless callbacks.
                 System.EventArgs e = new System.EventArgs();
-                OnDeviceLost_(this, e);
+                OnDeviceLost_?.Invoke(this, e);
             }
         }
 
@@ -287,7 +287,7 @@ namespace VidGrabNoForm
                 e.hostUrl = HostUrl;
                 e.hostName = HostName;
                 e.hostPort = HostPort;
-                OnDirectNetworkStreamingHostUrl_(this, e);
+                OnDirectNetworkStreamingHostUrl_?.Invoke(this, e);
             }
         }
 
@@ -298,7 +298,7 @@ namespace VidGrabNoForm
                 // Disk full is raised with empty args. Subscribers cannot tell from the event
                 // alone which file or recording triggered it.
                 EventArgs e = new EventArgs();
-                OnDiskFull_(this, e);
+                OnDiskFull_?.Invoke(this, e);
             }
         }
 
@@ -329,12 +329,13 @@ namespace VidGrabNoForm
             }
             remove
             {
+                // The handler list is updated first, as the add accessor does. The engine
+                // registration is changed only when no subscriber is left.
+                m_OnDVCommandCompletedHandler -= value;
                 // This clears the engine callback and leaves the cached delegate in its field, so
                 // a later add can register the same instance again.
-                _SetOnDVCommandCompleted(m_VideoGrabber, null);//set $NIL OnDVCommandCompleted event
-                // The handler list is updated after the engine registration has been changed. The
-                // add accessor works the other way round and adds the subscriber first.
-                m_OnDVCommandCompletedHandler -= value;
+                if (m_OnDVCommandCompletedHandler == null)
+                    _SetOnDVCommandCompleted(m_VideoGrabber, null);//set $NIL OnDVCommandCompleted event
             }
         }
         private void OnDVCommandCompletedCb(Int32 Object, Int32 Sender, Int32 NewStateValue, String NewStateLabel)
@@ -347,7 +348,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.newStateValue = NewStateValue;
                 e.newStateLabel = NewStateLabel;
-                m_OnDVCommandCompletedHandler(this, e);
+                m_OnDVCommandCompletedHandler?.Invoke(this, e);
             }
         }
 
@@ -362,10 +363,11 @@ namespace VidGrabNoForm
             }
             remove
             {
-                // Same remove ordering as the other events: the engine registration is changed
-                // first, then this subscriber leaves the handler list.
-                _SetOnDVDiscontinuity(m_VideoGrabber, null);
                 m_OnDVDiscontinuityHandler -= value;
+                // Same remove ordering as the other events: this subscriber leaves the handler
+                // list first, then the engine registration is cleared if the list is empty.
+                if (m_OnDVDiscontinuityHandler == null)
+                    _SetOnDVDiscontinuity(m_VideoGrabber, null);
             }
         }
         /// <summary>
@@ -382,7 +384,7 @@ namespace VidGrabNoForm
                 TOnDVDiscontinuityEventArgs e = new TOnDVDiscontinuityEventArgs();
                 e.sender = Sender;
                 e.deliverNewFrame = DeliverNewFrame;
-                m_OnDVDiscontinuityHandler(this, e);
+                m_OnDVDiscontinuityHandler?.Invoke(this, e);
                 // This is read back after all handlers have run, so the last handler to set
                 // deliverNewFrame decides what the engine sees.
                 DeliverNewFrame = e.deliverNewFrame;
@@ -400,10 +402,11 @@ namespace VidGrabNoForm
             }
             remove
             {
-                // Clearing the engine callback first means enumeration notifications stop reaching
-                // this wrapper before the handler list is updated.
-                _SetOnEnumerateWindows(m_VideoGrabber, null);
                 m_OnEnumerateWindowsHandler -= value;
+                // The engine callback is cleared only once the handler list is empty, so remaining
+                // subscribers keep receiving enumeration notifications.
+                if (m_OnEnumerateWindowsHandler == null)
+                    _SetOnEnumerateWindows(m_VideoGrabber, null);
             }
         }
         private void OnEnumerateWindowsCb(Int32 Object, Int32 Sender, Int32 WindowHandle, String WindowName, String WindowClass)
@@ -418,7 +421,7 @@ namespace VidGrabNoForm
                 e.windowHandle = WindowHandle;
                 e.windowName = WindowName;
                 e.windowClass = WindowClass;
-                m_OnEnumerateWindowsHandler(this, e);
+                m_OnEnumerateWindowsHandler?.Invoke(this, e);
             }
         }
 
@@ -433,8 +436,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnFirstFrameReceived(m_VideoGrabber, null);
                 m_OnFirstFrameReceivedHandler -= value;
+                if (m_OnFirstFrameReceivedHandler == null)
+                    _SetOnFirstFrameReceived(m_VideoGrabber, null);
             }
         }
         private void OnFirstFrameReceivedCb(Int32 Object, Int32 Sender)
@@ -444,7 +448,7 @@ namespace VidGrabNoForm
                 // First-frame notification carries no frame data. Subscribers needing the frame
                 // itself attach to a frame event instead.
                 EventArgs e = new EventArgs();
-                m_OnFirstFrameReceivedHandler(this, e);
+                m_OnFirstFrameReceivedHandler?.Invoke(this, e);
             }
         }
 
@@ -459,8 +463,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnFrameOverlayUsingDC(m_VideoGrabber, null);
                 m_OnFrameOverlayUsingDCHandler -= value;
+                if (m_OnFrameOverlayUsingDCHandler == null)
+                    _SetOnFrameOverlayUsingDC(m_VideoGrabber, null);
             }
         }
 
@@ -475,8 +480,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnFrameOverlayUsingDIB(m_VideoGrabber, null);
                 m_OnFrameOverlayUsingDIBHandler -= value;
+                if (m_OnFrameOverlayUsingDIBHandler == null)
+                    _SetOnFrameOverlayUsingDIB(m_VideoGrabber, null);
             }
         }
 
@@ -491,8 +497,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnFrameBitmap(m_VideoGrabber, null);
                 m_OnFrameBitmapHandler -= value;
+                if (m_OnFrameBitmapHandler == null)
+                    _SetOnFrameBitmap(m_VideoGrabber, null);
             }
         }
         private void OnFrameBitmapCb(Int32 Object, Int32 Sender, UInt32 FrameInfo, UInt32 BitmapInfo)
@@ -505,7 +512,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.frameInfo = FrameInfo;
                 e.bitmapInfo = BitmapInfo;
-                m_OnFrameBitmapHandler(this, e);
+                m_OnFrameBitmapHandler?.Invoke(this, e);
             }
 
         }
@@ -521,8 +528,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnFrameCaptureCompleted(m_VideoGrabber, null);
                 m_OnFrameCaptureCompletedHandler -= value;
+                if (m_OnFrameCaptureCompletedHandler == null)
+                    _SetOnFrameCaptureCompleted(m_VideoGrabber, null);
             }
         }
         private void OnFrameCaptureCompletedCb(Int32 Object, Int32 Sender, int FrameBitmapHandle, int BitmapWidth, int BitmapHeight, UInt32 FrameNumber, Int64 FrameTime, TFrameCaptureDest DestType, String FileName, Boolean Success, Int32 FrameId)
@@ -545,7 +553,7 @@ namespace VidGrabNoForm
                 e.fileName = FileName;
                 e.success = Success;
                 e.frameId = FrameId;
-                m_OnFrameCaptureCompletedHandler(this, e);
+                m_OnFrameCaptureCompletedHandler?.Invoke(this, e);
             }
         }
 
@@ -560,8 +568,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnFrameProgress(m_VideoGrabber, null);
                 m_OnFrameProgressHandler -= value;
+                if (m_OnFrameProgressHandler == null)
+                    _SetOnFrameProgress(m_VideoGrabber, null);
             }
         }
 
@@ -576,8 +585,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnFrameProgress2(m_VideoGrabber, null);
                 m_OnFrameProgress2Handler -= value;
+                if (m_OnFrameProgress2Handler == null)
+                    _SetOnFrameProgress2(m_VideoGrabber, null);
             }
         }
 
@@ -592,8 +602,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnGraphBuilt(m_VideoGrabber, null);
                 m_OnGraphBuiltHandler -= value;
+                if (m_OnGraphBuiltHandler == null)
+                    _SetOnGraphBuilt(m_VideoGrabber, null);
             }
         }
 
@@ -608,8 +619,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnInactive(m_VideoGrabber, null);
                 m_OnInactiveHandler -= value;
+                if (m_OnInactiveHandler == null)
+                    _SetOnInactive(m_VideoGrabber, null);
             }
         }
 
@@ -624,8 +636,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnLastCommandCompleted(m_VideoGrabber, null);
                 m_OnLastCommandCompletedHandler -= value;
+                if (m_OnLastCommandCompletedHandler == null)
+                    _SetOnLastCommandCompleted(m_VideoGrabber, null);
             }
         }
 
@@ -640,8 +653,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnLog(m_VideoGrabber, null);
                 m_OnLogHandler -= value;
+                if (m_OnLogHandler == null)
+                    _SetOnLog(m_VideoGrabber, null);
             }
         }
 
@@ -656,8 +670,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnMotionDetected(m_VideoGrabber, null);
                 m_OnMotionDetectedHandler -= value;
+                if (m_OnMotionDetectedHandler == null)
+                    _SetOnMotionDetected(m_VideoGrabber, null);
             }
         }
 
@@ -672,8 +687,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnMotionNotDetected(m_VideoGrabber, null);
                 m_OnMotionNotDetectedHandler -= value;
+                if (m_OnMotionNotDetectedHandler == null)
+                    _SetOnMotionNotDetected(m_VideoGrabber, null);
             }
         }
 
@@ -688,8 +704,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnMouseWheel(m_VideoGrabber, null);
                 m_OnMouseWheelHandler -= value;
+                if (m_OnMouseWheelHandler == null)
+                    _SetOnMouseWheel(m_VideoGrabber, null);
             }
         }
 
@@ -704,8 +721,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnNoVideoDevices(m_VideoGrabber, null);
                 m_OnNoVideoDevicesHandler -= value;
+                if (m_OnNoVideoDevicesHandler == null)
+                    _SetOnNoVideoDevices(m_VideoGrabber, null);
             }
         }
 
@@ -720,8 +738,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnPlayerBufferingData(m_VideoGrabber, null);
                 m_OnPlayerBufferingDataHandler -= value;
+                if (m_OnPlayerBufferingDataHandler == null)
+                    _SetOnPlayerBufferingData(m_VideoGrabber, null);
             }
         }
 
@@ -736,8 +755,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnPlayerEndOfPlaylist(m_VideoGrabber, null);
                 m_OnPlayerEndOfPlaylistHandler -= value;
+                if (m_OnPlayerEndOfPlaylistHandler == null)
+                    _SetOnPlayerEndOfPlaylist(m_VideoGrabber, null);
             }
         }
 
@@ -752,8 +772,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnPlayerEndOfStream(m_VideoGrabber, null);
                 m_OnPlayerEndOfStreamHandler -= value;
+                if (m_OnPlayerEndOfStreamHandler == null)
+                    _SetOnPlayerEndOfStream(m_VideoGrabber, null);
             }
         }
 
@@ -768,8 +789,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnPlayerOpened(m_VideoGrabber, null);
                 m_OnPlayerOpenedHandler -= value;
+                if (m_OnPlayerOpenedHandler == null)
+                    _SetOnPlayerOpened(m_VideoGrabber, null);
             }
         }
 
@@ -784,8 +806,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnPlayerStateChanged(m_VideoGrabber, null);
                 m_OnPlayerStateChangedHandler -= value;
+                if (m_OnPlayerStateChangedHandler == null)
+                    _SetOnPlayerStateChanged(m_VideoGrabber, null);
             }
         }
 
@@ -800,8 +823,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, null);
                 m_OnPlayerUpdateTrackbarPositionHandler -= value;
+                if (m_OnPlayerUpdateTrackbarPositionHandler == null)
+                    _SetOnPlayerUpdateTrackbarPosition(m_VideoGrabber, null);
             }
         }
 
@@ -816,8 +840,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnPreviewStarted(m_VideoGrabber, null);
                 m_OnPreviewStartedHandler -= value;
+                if (m_OnPreviewStartedHandler == null)
+                    _SetOnPreviewStarted(m_VideoGrabber, null);
             }
         }
 
@@ -832,8 +857,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnRawAudioSample(m_VideoGrabber, null);
                 m_OnRawAudioSampleHandler -= value;
+                if (m_OnRawAudioSampleHandler == null)
+                    _SetOnRawAudioSample(m_VideoGrabber, null);
             }
         }
 
@@ -848,8 +874,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnRawVideoSample(m_VideoGrabber, null);
                 m_OnRawVideoSampleHandler -= value;
+                if (m_OnRawVideoSampleHandler == null)
+                    _SetOnRawVideoSample(m_VideoGrabber, null);
             }
         }
 
@@ -864,8 +891,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnRecordingCompleted(m_VideoGrabber, null);
                 m_OnRecordingCompletedHandler -= value;
+                if (m_OnRecordingCompletedHandler == null)
+                    _SetOnRecordingCompleted(m_VideoGrabber, null);
             }
         }
 
@@ -880,8 +908,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnRecordingPaused(m_VideoGrabber, null);
                 m_OnRecordingPausedHandler -= value;
+                if (m_OnRecordingPausedHandler == null)
+                    _SetOnRecordingPaused(m_VideoGrabber, null);
             }
         }
 
@@ -896,8 +925,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnRecordingReadyToStart(m_VideoGrabber, null);
                 m_OnRecordingReadyToStartHandler -= value;
+                if (m_OnRecordingReadyToStartHandler == null)
+                    _SetOnRecordingReadyToStart(m_VideoGrabber, null);
             }
         }
 
@@ -912,8 +942,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnRecordingStarted(m_VideoGrabber, null);
                 m_OnRecordingStartedHandler -= value;
+                if (m_OnRecordingStartedHandler == null)
+                    _SetOnRecordingStarted(m_VideoGrabber, null);
             }
         }
 
@@ -928,8 +959,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnReencodingCompleted(m_VideoGrabber, null);
                 m_OnReencodingCompletedHandler -= value;
+                if (m_OnReencodingCompletedHandler == null)
+                    _SetOnReencodingCompleted(m_VideoGrabber, null);
             }
         }
 
@@ -944,8 +976,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnReencodingProgress(m_VideoGrabber, null);
                 m_OnReencodingProgressHandler -= value;
+                if (m_OnReencodingProgressHandler == null)
+                    _SetOnReencodingProgress(m_VideoGrabber, null);
             }
         }
 
@@ -960,8 +993,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnReencodingStarted(m_VideoGrabber, null);
                 m_OnReencodingStartedHandler -= value;
+                if (m_OnReencodingStartedHandler == null)
+                    _SetOnReencodingStarted(m_VideoGrabber, null);
             }
         }
 
@@ -976,8 +1010,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnReinitializing(m_VideoGrabber, null);
                 m_OnReinitializingHandler -= value;
+                if (m_OnReinitializingHandler == null)
+                    _SetOnReinitializing(m_VideoGrabber, null);
             }
         }
 
@@ -992,8 +1027,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnResizeVideo(m_VideoGrabber, null);
                 m_OnResizeVideoHandler -= value;
+                if (m_OnResizeVideoHandler == null)
+                    _SetOnResizeVideo(m_VideoGrabber, null);
             }
         }
 
@@ -1008,8 +1044,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnThirdPartyFilterConnected(m_VideoGrabber, null);
                 m_OnThirdPartyFilterConnectedHandler -= value;
+                if (m_OnThirdPartyFilterConnectedHandler == null)
+                    _SetOnThirdPartyFilterConnected(m_VideoGrabber, null);
             }
         }
 
@@ -1024,8 +1061,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnTVChannelScanCompleted(m_VideoGrabber, null);
                 m_OnTVChannelScanCompletedHandler -= value;
+                if (m_OnTVChannelScanCompletedHandler == null)
+                    _SetOnTVChannelScanCompleted(m_VideoGrabber, null);
             }
         }
 
@@ -1040,8 +1078,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnTVChannelScanStarted(m_VideoGrabber, null);
                 m_OnTVChannelScanStartedHandler -= value;
+                if (m_OnTVChannelScanStartedHandler == null)
+                    _SetOnTVChannelScanStarted(m_VideoGrabber, null);
             }
         }
 
@@ -1056,8 +1095,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnTVChannelSelected(m_VideoGrabber, null);
                 m_OnTVChannelSelectedHandler -= value;
+                if (m_OnTVChannelSelectedHandler == null)
+                    _SetOnTVChannelSelected(m_VideoGrabber, null);
             }
         }
 
@@ -1072,8 +1112,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnVideoCompressionSettings(m_VideoGrabber, null);
                 m_OnVideoCompressionSettingsHandler -= value;
+                if (m_OnVideoCompressionSettingsHandler == null)
+                    _SetOnVideoCompressionSettings(m_VideoGrabber, null);
             }
         }
 
@@ -1088,8 +1129,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnVideoDeviceSelected(m_VideoGrabber, null);
                 m_OnVideoDeviceSelectedHandler -= value;
+                if (m_OnVideoDeviceSelectedHandler == null)
+                    _SetOnVideoDeviceSelected(m_VideoGrabber, null);
             }
         }
 
@@ -1104,8 +1146,9 @@ namespace VidGrabNoForm
             }
             remove
             {
-                _SetOnVideoFromBitmapsNextFrameNeeded(m_VideoGrabber, null);
                 m_OnVideoFromBitmapsNextFrameNeededHandler -= value;
+                if (m_OnVideoFromBitmapsNextFrameNeededHandler == null)
+                    _SetOnVideoFromBitmapsNextFrameNeeded(m_VideoGrabber, null);
             }
         }
     }

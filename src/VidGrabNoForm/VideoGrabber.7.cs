@@ -160,7 +160,7 @@ namespace VidGrabNoForm
                 EventData.frameNumber = FrameNumber;
                 EventData.frameTime = FrameTime;
                 EventData.frameId = FrameId;
-                m_OnFrameOverlayUsingDCHandler(this, EventData);
+                m_OnFrameOverlayUsingDCHandler?.Invoke(this, EventData);
             }
         }
 
@@ -174,7 +174,7 @@ namespace VidGrabNoForm
                 EventData.frameNumber = FrameNumber;
                 EventData.frameTime = FrameTime;
                 EventData.frameId = FrameId;
-                m_OnFrameOverlayUsingDIBHandler(this, EventData);
+                m_OnFrameOverlayUsingDIBHandler?.Invoke(this, EventData);
             }
         }
 
@@ -185,7 +185,7 @@ namespace VidGrabNoForm
                 TOnFrameProgress2EventArgs EventData = new TOnFrameProgress2EventArgs();
                 EventData.sender = Sender;
                 EventData.frameInfo = FrameInfo;
-                m_OnFrameProgress2Handler(this, EventData);
+                m_OnFrameProgress2Handler?.Invoke(this, EventData);
             }
         }
 
@@ -198,7 +198,7 @@ namespace VidGrabNoForm
                 EventData.frameNumber = FrameNumber;
                 EventData.frameTime = FrameTime;
                 EventData.frameId = FrameId;
-                m_OnFrameProgressHandler(this, EventData);
+                m_OnFrameProgressHandler?.Invoke(this, EventData);
             }
         }
 
@@ -207,7 +207,7 @@ namespace VidGrabNoForm
             if (m_OnGraphBuiltHandler != null)
             {
                 System.EventArgs EventData = new System.EventArgs();
-                m_OnGraphBuiltHandler(this, EventData);
+                m_OnGraphBuiltHandler?.Invoke(this, EventData);
             }
         }
 
@@ -216,7 +216,7 @@ namespace VidGrabNoForm
             if (m_OnInactiveHandler != null)
             {
                 System.EventArgs EventData = new System.EventArgs();
-                m_OnInactiveHandler(this, EventData);
+                m_OnInactiveHandler?.Invoke(this, EventData);
             }
         }
 
@@ -225,7 +225,7 @@ namespace VidGrabNoForm
             if (m_OnLastCommandCompletedHandler != null)
             {
                 System.EventArgs EventData = new System.EventArgs();
-                m_OnLastCommandCompletedHandler(this, EventData);
+                m_OnLastCommandCompletedHandler?.Invoke(this, EventData);
             }
         }
 
@@ -238,7 +238,7 @@ namespace VidGrabNoForm
                 EventData.logType = LogType;
                 EventData.severity = Severity;
                 EventData.infoMsg = InfoMsg;
-                m_OnLogHandler(this, EventData);
+                m_OnLogHandler?.Invoke(this, EventData);
             }
         }
 
@@ -256,7 +256,7 @@ namespace VidGrabNoForm
                 EventData.frameTime = FrameTime;
                 EventData.frameId = FrameId;
                 EventData.captureFrame = CaptureFrame;
-                m_OnMotionDetectedHandler(this, EventData);
+                m_OnMotionDetectedHandler?.Invoke(this, EventData);
                 CaptureFrame = EventData.captureFrame;
             }
         }
@@ -272,7 +272,7 @@ namespace VidGrabNoForm
                 EventData.frameTime = FrameTime;
                 EventData.frameId = FrameId;
                 EventData.captureFrame = CaptureFrame;
-                m_OnMotionNotDetectedHandler(this, EventData);
+                m_OnMotionNotDetectedHandler?.Invoke(this, EventData);
                 CaptureFrame = EventData.captureFrame;
             }
         }
@@ -287,7 +287,7 @@ namespace VidGrabNoForm
                 EventData.directionUp = DirectionUp;
                 EventData.x = X;
                 EventData.y = Y;
-                m_OnMouseWheelHandler(this, EventData);
+                m_OnMouseWheelHandler?.Invoke(this, EventData);
             }
         }
 
@@ -296,7 +296,7 @@ namespace VidGrabNoForm
             if (m_OnNoVideoDevicesHandler != null)
             {
                 System.EventArgs EventData = new System.EventArgs();
-                m_OnNoVideoDevicesHandler(this, EventData);
+                m_OnNoVideoDevicesHandler?.Invoke(this, EventData);
             }
         }
 
@@ -307,7 +307,7 @@ namespace VidGrabNoForm
                 TOnPlayerBufferingDataEventArgs EventData = new TOnPlayerBufferingDataEventArgs();
                 EventData.sender = Sender;
                 EventData.startingToBuffer = StartingToBuffer;
-                m_OnPlayerBufferingDataHandler(this, EventData);
+                m_OnPlayerBufferingDataHandler?.Invoke(this, EventData);
             }
         }
 
@@ -316,7 +316,7 @@ namespace VidGrabNoForm
             if (m_OnPlayerEndOfPlaylistHandler != null)
             {
                 System.EventArgs EventData = new System.EventArgs();
-                m_OnPlayerEndOfPlaylistHandler(this, EventData);
+                m_OnPlayerEndOfPlaylistHandler?.Invoke(this, EventData);
             }
         }
 
@@ -325,7 +325,7 @@ namespace VidGrabNoForm
             if (m_OnPlayerEndOfStreamHandler != null)
             {
                 System.EventArgs EventData = new System.EventArgs();
-                m_OnPlayerEndOfStreamHandler(this, EventData);
+                m_OnPlayerEndOfStreamHandler?.Invoke(this, EventData);
             }
         }
 
@@ -334,7 +334,7 @@ namespace VidGrabNoForm
             if (m_OnPlayerOpenedHandler != null)
             {
                 System.EventArgs EventData = new System.EventArgs();
-                m_OnPlayerOpenedHandler(this, EventData);
+                m_OnPlayerOpenedHandler?.Invoke(this, EventData);
             }
         }
 
@@ -346,7 +346,7 @@ namespace VidGrabNoForm
                 EventData.sender = Sender;
                 EventData.oldPlayerState = OldPlayerState;
                 EventData.newPlayerState = NewPlayerState;
-                m_OnPlayerStateChangedHandler(this, EventData);
+                m_OnPlayerStateChangedHandler?.Invoke(this, EventData);
             }
         }
 
@@ -359,7 +359,7 @@ namespace VidGrabNoForm
                 EventData.frameNumber = FrameNumber;
                 EventData.frameTime = FrameTime;
                 EventData.frameId = FrameId;
-                m_OnPlayerUpdateTrackbarPositionHandler(this, EventData);
+                m_OnPlayerUpdateTrackbarPositionHandler?.Invoke(this, EventData);
             }
         }
 
@@ -368,7 +368,7 @@ namespace VidGrabNoForm
             if (m_OnPreviewStartedHandler != null)
             {
                 System.EventArgs EventData = new System.EventArgs();
-                m_OnPreviewStartedHandler(this, EventData);
+                m_OnPreviewStartedHandler?.Invoke(this, EventData);
             }
         }
 
@@ -386,7 +386,7 @@ namespace VidGrabNoForm
                 EventData.pWaveFormatEx = pWaveFormatEx;
                 EventData.sampleStartTime = SampleStartTime;
                 EventData.sampleStopTime = SampleStopTime;
-                m_OnRawAudioSampleHandler(this, EventData);
+                m_OnRawAudioSampleHandler?.Invoke(this, EventData);
             }
         }
 
@@ -404,7 +404,7 @@ namespace VidGrabNoForm
                 e.pBitmapInfoHeader = pBitmapInfoHeader;
                 e.sampleStartTime = SampleStartTime;
                 e.sampleStopTime = SampleStopTime;
-                m_OnRawVideoSampleHandler(this, e);
+                m_OnRawVideoSampleHandler?.Invoke(this, e);
             }
         }
 
@@ -417,7 +417,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.fileName = FileName;
                 e.success = Success;
-                m_OnRecordingCompletedHandler(this, e);
+                m_OnRecordingCompletedHandler?.Invoke(this, e);
             }
         }
 
@@ -425,7 +425,7 @@ namespace VidGrabNoForm
         {
             if (m_OnRecordingPausedHandler != null)
             {
-                m_OnRecordingPausedHandler(this, new EventArgs());
+                m_OnRecordingPausedHandler?.Invoke(this, new EventArgs());
             }
         }
 
@@ -433,7 +433,7 @@ namespace VidGrabNoForm
         {
             if (m_OnRecordingReadyToStartHandler != null)
             {
-                m_OnRecordingReadyToStartHandler(this, new EventArgs());
+                m_OnRecordingReadyToStartHandler?.Invoke(this, new EventArgs());
             }
         }
 
@@ -444,7 +444,7 @@ namespace VidGrabNoForm
                 TOnFileNotificationEventArgs e = new TOnFileNotificationEventArgs();
                 e.sender = Sender;
                 e.fileName = FileName;
-                m_OnRecordingStartedHandler(this, e);
+                m_OnRecordingStartedHandler?.Invoke(this, e);
             }
         }
 
@@ -457,7 +457,7 @@ namespace VidGrabNoForm
                 e.sourceFile = SourceFile;
                 e.destFile = DestFile;
                 e.success = Success;
-                m_OnReencodingCompletedHandler(this, e);
+                m_OnReencodingCompletedHandler?.Invoke(this, e);
             }
         }
 
@@ -470,7 +470,7 @@ namespace VidGrabNoForm
                 e.percent = Percent;
                 e.position = Position;
                 e.duration = Duration;
-                m_OnReencodingProgressHandler(this, e);
+                m_OnReencodingProgressHandler?.Invoke(this, e);
             }
         }
 
@@ -482,7 +482,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.sourceFile = SourceFile;
                 e.destFile = DestFile;
-                m_OnReencodingStartedHandler(this, e);
+                m_OnReencodingStartedHandler?.Invoke(this, e);
             }
         }
 
@@ -490,7 +490,7 @@ namespace VidGrabNoForm
         {
             if (m_OnReinitializingHandler != null)
             {
-                m_OnReinitializingHandler(this, new EventArgs());
+                m_OnReinitializingHandler?.Invoke(this, new EventArgs());
             }
         }
 
@@ -502,7 +502,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.sourceWidth = SourceWidth;
                 e.sourceHeight = SourceHeight;
-                m_OnResizeVideoHandler(this, e);
+                m_OnResizeVideoHandler?.Invoke(this, e);
             }
         }
 
@@ -514,7 +514,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.location = Location;
                 e.intf = Intf;
-                m_OnThirdPartyFilterConnectedHandler(this, e);
+                m_OnThirdPartyFilterConnectedHandler?.Invoke(this, e);
             }
         }
 
@@ -522,7 +522,7 @@ namespace VidGrabNoForm
         {
             if (m_OnTVChannelScanCompletedHandler != null)
             {
-                m_OnTVChannelScanCompletedHandler(this, new EventArgs());
+                m_OnTVChannelScanCompletedHandler?.Invoke(this, new EventArgs());
             }
         }
 
@@ -534,7 +534,7 @@ namespace VidGrabNoForm
                 e.sender = Sender;
                 e.minChannel = MinChannel;
                 e.maxChannel = MaxChannel;
-                m_OnTVChannelScanStartedHandler(this, e);
+                m_OnTVChannelScanStartedHandler?.Invoke(this, e);
             }
         }
 
@@ -550,7 +550,7 @@ namespace VidGrabNoForm
                 e.overriddenVideoFrequency = OverriddenVideoFrequency;
                 e.tunerVideoFrequency = TunerVideoFrequency;
                 e.tunerAudioFrequency = TunerAudioFrequency;
-                m_OnTVChannelSelectedHandler(this, e);
+                m_OnTVChannelSelectedHandler?.Invoke(this, e);
             }
         }
 
@@ -570,7 +570,7 @@ namespace VidGrabNoForm
                 e.defaultQuality = DefaultQuality;
                 e.defaultWindowSize = DefaultWindowSize;
                 e.defaultDataRate = DefaultDataRate;
-                m_OnVideoCompressionSettingsHandler(this, e);
+                m_OnVideoCompressionSettingsHandler?.Invoke(this, e);
             }
         }
 
@@ -578,7 +578,7 @@ namespace VidGrabNoForm
         {
             if (m_OnVideoDeviceSelectedHandler != null)
             {
-                m_OnVideoDeviceSelectedHandler(this, new EventArgs());
+                m_OnVideoDeviceSelectedHandler?.Invoke(this, new EventArgs());
             }
         }
 
@@ -589,7 +589,7 @@ namespace VidGrabNoForm
                 TOnVideoFromBitmapsNextFrameNeededEventArgs e = new TOnVideoFromBitmapsNextFrameNeededEventArgs();
                 e.sender = Sender;
                 e.firstSample = FirstSample;
-                m_OnVideoFromBitmapsNextFrameNeededHandler(this, e);
+                m_OnVideoFromBitmapsNextFrameNeededHandler?.Invoke(this, e);
             }
         }
 

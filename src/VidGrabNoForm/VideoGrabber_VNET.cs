@@ -82,7 +82,7 @@ namespace VidGrabNoForm
         /// without the motion figures.
         /// </summary>
         private delegate void TOnMotionNotDetectedCb([MarshalAs(UnmanagedType.I4)] int Object, [MarshalAs(UnmanagedType.I4)] int Sender, [MarshalAs(UnmanagedType.I4)] int FrameBitmapHandle, [MarshalAs(UnmanagedType.U4)] uint FrameNumber, [MarshalAs(UnmanagedType.I8)] long FrameTime, [MarshalAs(UnmanagedType.I4)] int FrameId, [MarshalAs(UnmanagedType.Bool)] ref bool CaptureFrame);
-        private delegate void TOnThirdPartyFilterConnectedCb([MarshalAs(UnmanagedType.I4)] int Object, [MarshalAs(UnmanagedType.I4)] int Sender, TThirdPartyFilterList Location, [MarshalAs(UnmanagedType.IUnknown)] uint Intf);
+        private delegate void TOnThirdPartyFilterConnectedCb([MarshalAs(UnmanagedType.I4)] int Object, [MarshalAs(UnmanagedType.I4)] int Sender, TThirdPartyFilterList Location, [MarshalAs(UnmanagedType.U4)] uint Intf);
 
         private delegate void TOnPreviewStartedCb([MarshalAs(UnmanagedType.I4)] int Object, [MarshalAs(UnmanagedType.I4)] int Sender);
 

@@ -200,5 +200,34 @@ namespace VidGrab.Tests
                 Assert.Equal(1, calls);
             }
         }
+
+        [Fact]
+        public void RemovingOneHandlerKeepsTheOthersCalled()
+        {
+            using (var grabber = new VideoGrabber())
+            using (var noForm = new VidGrabNoForm.VideoGrabber())
+            {
+                var calls = new List<string>();
+                EventHandler kept = (s, e) => calls.Add(s == grabber ? "control" : "no form"), removed = (s, e) => calls.Add("removed");
+                grabber.OnVideoDeviceSelected += kept;
+                grabber.OnPreviewStarted += kept;
+                noForm.OnAudioDeviceSelected += kept;
+                noForm.OnVideoDeviceSelected += kept;
+                grabber.OnVideoDeviceSelected += removed;
+                grabber.OnPreviewStarted += removed;
+                noForm.OnAudioDeviceSelected += removed;
+                noForm.OnVideoDeviceSelected += removed;
+                grabber.OnVideoDeviceSelected -= removed;
+                grabber.OnPreviewStarted -= removed;
+                noForm.OnAudioDeviceSelected -= removed;
+                noForm.OnVideoDeviceSelected -= removed;
+
+                grabber.VideoDevice = 0;
+                grabber.StartPreview();
+                noForm.AudioDevice = 0;
+                noForm.VideoDevice = 0;
+                Assert.Equal(new[] { "control", "control", "no form", "no form" }, calls);
+            }
+        }
     }
 }
