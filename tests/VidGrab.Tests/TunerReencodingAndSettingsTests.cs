@@ -5,7 +5,7 @@ using Xunit;
 
 namespace VidGrab.Tests
 {
-    public class EngineJobTests : TempFolder
+    public class TunerReencodingAndSettingsTests : TempFolder
     {
         [Fact]
         public void TunerSelectsAndScansChannelsWithTheirFrequencies()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace VidGrab.Tests
 {
-    public class CaptureJobTests : TempFolder
+    public class CaptureAndPlaybackTests : TempFolder
     {
         [Fact]
         public void DevicesAreListedFoundAndSelected()
