@@ -389,14 +389,14 @@ namespace VidGrab
    {
     get
     {
-     // A new 0x1000-character (4096) buffer is allocated on every read and the native call fills
+     // A new 4096-character buffer is allocated on every read and the native call fills
      // it in place. Nothing is cached on the managed side, so each read of AutoFilePrefix crosses
      // into the library again.
-     StringBuilder buf = new StringBuilder(0x1000);
+     StringBuilder buf = new StringBuilder(4096);
      // The third argument tells the native call how much room the buffer has. It must stay equal
      // to the capacity given on the line above. If only one of the two is changed, the library is
      // told a size the buffer does not have.
-     _GetAutoFilePrefix(m_VideoGrabber, ref buf, 0x1000);
+     _GetAutoFilePrefix(m_VideoGrabber, ref buf, 4096);
      // Only what the native call wrote into the buffer comes back. A prefix longer than 4096
      // characters has no room to be returned whole.
      return buf.ToString();
@@ -556,10 +556,10 @@ namespace VidGrab
    {
     get
     {
-     StringBuilder buf = new StringBuilder(0x1000);
+     StringBuilder buf = new StringBuilder(4096);
      // This uses the same buffer scheme as AutoFilePrefix: capacity and passed size are both
-     // 0x1000 (4096) and must change together.
-     _GetCaptureFileExt(m_VideoGrabber, ref buf, 0x1000);
+     // 4096 and must change together.
+     _GetCaptureFileExt(m_VideoGrabber, ref buf, 4096);
      return buf.ToString();
     }
     set
