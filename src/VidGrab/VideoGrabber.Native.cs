@@ -94,9 +94,9 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _AnalogVideoStandardIndex(int VideoGrabber, string Value);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _ASFStreaming_GetAuthorizationList(int VideoGrabber, ref StringBuilder RetString, int BufferSize);
+		private static extern void _ASFStreaming_GetAuthorizationList(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _ASFStreaming_GetConnectedClients(int VideoGrabber, ref StringBuilder RetString, int BufferSize);
+		private static extern void _ASFStreaming_GetConnectedClients(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _ASFStreaming_GetConnectedClientsCount(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -120,7 +120,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _AVIInfo(int VideoGrabber, string AVIFile, out long Duration, out long FrameCount, out int VideoWidth, out int VideoHeight, out double VideoFrameRateFps, out int AvgBitRate, out int AudioChannels, out int AudioSamplesPerSec, out int AudioBitsPerSample, out string VideoCodec, out string AudioCodec);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _AVIInfo2(int VideoGrabber, string AVIFile, TAVIInfoType AVIInfoType, ref StringBuilder OutputData, int BufferSize);
+		private static extern void _AVIInfo2(int VideoGrabber, string AVIFile, TAVIInfoType AVIInfoType, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _CameraControlAuto(int VideoGrabber, TCameraControl Setting);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -154,7 +154,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern void _Display_SetLocation(int VideoGrabber, int WindowLeft, int WindowTop, int WindowWidth, int WindowHeight);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _DrawBitmapOverFrame(int VideoGrabber, int BitmapHandle, bool Stretched, int LeftLocation, int TopLocation, int BmWidth, int BmHeight, bool Transparent, bool UseTransparentColor, int TransparentColorValue, bool AlphaBlend, int AlphaBlendValue, bool ChromaKey, int ChromaKeyRGBColor, int ChromaKeyLeewayPercent);
+		private static extern bool _DrawBitmapOverFrame(int VideoGrabber, int BitmapHandle, bool Stretched, int LeftLocation, int TopLocation, int bmWidth, int bmHeight, bool Transparent, bool UseTransparentColor, int TransparentColorValue, bool AlphaBlend, int AlphaBlendValue, bool ChromaKey, int ChromaKeyRGBColor, int ChromaKeyLeewayPercent);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern void _DualDisplay_SetLocation(int VideoGrabber, int WindowLeft, int WindowTop, int WindowWidth, int WindowHeight);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -288,7 +288,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _GetAutoFileNameMinDigits(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetAutoFilePrefix(int VideoGrabber, ref StringBuilder Buf, int BufferSize);
+		private static extern void _GetAutoFilePrefix(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetAutoRefreshPreview(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -318,7 +318,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetCameraControlSettings(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetCaptureFileExt(int VideoGrabber, ref StringBuilder Buf, int BufferSize);
+		private static extern void _GetCaptureFileExt(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _GetColorKey(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -458,7 +458,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetInFrameProgressEvent(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetIPCameraURL(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetIPCameraURL(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetIsAnalogVideoDecoderAvailable(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -518,7 +518,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _GetLastFrameAsHBITMAP(int VideoGrabber, int BufferIndex, bool WithOverlays, int SrcLeftLocation, int SrcTopLocation, int SrcWidth, int SrcHeight, int DestWidth, int DestHeight, int BitmapColorBitCount);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetLicenseString(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetLicenseString(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetLogoDisplayed(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -546,7 +546,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetMotionDetector_GreyScale(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetMotionDetector_Grid(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetMotionDetector_Grid(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _GetMotionDetector_GridXCount(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -604,7 +604,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetOverlayAfterTransform(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern double _GetPixelsDistance(int VideoGrabber, int X1, int Y1, int X2, int Y2);
+		private static extern double _GetPixelsDistance(int VideoGrabber, int x1, int y1, int x2, int y2);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetPlayerAudioRendering(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -614,9 +614,9 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _GetPlayerFastSeekSpeedRatio(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetPlayerFileName(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetPlayerFileName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetPlayerForcedCodec(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetPlayerForcedCodec(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern long _GetPlayerFrameCount(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -646,7 +646,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetPreallocCapFileEnabled(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetPreallocCapFileName(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetPreallocCapFileName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _GetPreallocCapFileSizeInMB(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -666,7 +666,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern double _GetRecordingDuration(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetRecordingFileName(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetRecordingFileName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern void _GetRecordingFourCC(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -698,9 +698,9 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern TRecordingMethod _GetReencodingMethod(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetReencodingNewVideoClip(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetReencodingNewVideoClip(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetReencodingSourceVideoClip(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetReencodingSourceVideoClip(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern long _GetReencodingStartFrame(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -736,7 +736,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _GetSpeakerVolume(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetStoragePath(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetStoragePath(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetStoreDeviceSettingsInRegistry(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -776,7 +776,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern TCardinalDirection _GetTextOverlayShadowDirection(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetTextOverlayString(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetTextOverlayString(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _GetTextOverlayTop(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -806,7 +806,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetVCRHorizontalLocking(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetVersion(int VideoGrabber, ref StringBuilder StrTemp, int BufferSize);
+		private static extern void _GetVersion(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern void _GetVideoCodec(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -856,9 +856,9 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _GetVideoFromImages_RepeatIndefinitely(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetVideoFromImages_SourceDirectory(int VideoGrabber, ref StringBuilder StringBuilder, int BufferSize);
+		private static extern void _GetVideoFromImages_SourceDirectory(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetVideoFromImages_TemporaryFile(int VideoGrabber, ref StringBuilder StringBuilder, int BufferSize);
+		private static extern void _GetVideoFromImages_TemporaryFile(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _GetVideoHeight(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -914,7 +914,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern TVideoSource _GetVideoSource(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _GetVideoSource_FileOrURL(int VideoGrabber, ref StringBuilder StringBuilder, int BufferSize);
+		private static extern void _GetVideoSource_FileOrURL(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern long _GetVideoSource_FileOrURL_StartTime(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -984,7 +984,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _IsVMR9ImageAdjustmentAvailable(int VideoGrabber, bool MainDisplay);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _MixAudioSamples(int VideoGrabber, int PSampleBuffer, int SampleBufferSize, int SampleDataLength, TFormatType SampleFormatType, int PFormat, long SampleStartTime, long SampleStopTime);
+		private static extern bool _MixAudioSamples(int VideoGrabber, int pSampleBuffer, int SampleBufferSize, int SampleDataLength, TFormatType SampleFormatType, int pFormat, long SampleStartTime, long SampleStopTime);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _Mixer_Activation(int VideoGrabber, int Id, bool Activate);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -1002,9 +1002,9 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern double _MotionDetector_CellMotionRatio(int VideoGrabber, int X, int Y);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _MotionDetector_Get2DTextGrid(int VideoGrabber, ref StringBuilder ReturnedString, int BufferSize);
+		private static extern void _MotionDetector_Get2DTextGrid(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _MotionDetector_Get2DTextMotion(int VideoGrabber, ref StringBuilder ReturnedString, int BufferSize);
+		private static extern void _MotionDetector_Get2DTextMotion(int VideoGrabber, ref StringBuilder Value, int BufferSize);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _MotionDetector_GetCellLocation(int VideoGrabber, int X, int Y, ref int XLocation, ref int YLocation);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -1080,7 +1080,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern void _RunPlayerBackwards(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _ScreenRecordingUsingCoordinates(int VideoGrabber, bool FunctionEnabled, int ScLeft, int ScTop, int ScWidth, int ScHeight);
+		private static extern bool _ScreenRecordingUsingCoordinates(int VideoGrabber, bool FunctionEnabled, int scLeft, int scTop, int scWidth, int scHeight);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _SendCameraCommand(int VideoGrabber, int Pan, int Tilt, bool Relative);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -1342,7 +1342,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern void _SetLicenseString(int VideoGrabber, string Value);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern void _SetLocation(int VideoGrabber, int LLeft, int LTop, int Width, int Height);
+		private static extern void _SetLocation(int VideoGrabber, int lLeft, int lTop, int lWidth, int lHeight);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern void _SetLogoDisplayed(int VideoGrabber, bool Value);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -1860,7 +1860,7 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _StopReencoding(int VideoGrabber);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _TextOverlay_CreateCustomFont(int VideoGrabber, int FHeight, int FWidth, int FEscapement, int FOrientation, int FWeight, bool FItalic, bool FUnderline, bool FStrikeOut, uint FCharSet, uint FOutputPrecision, uint FClipPrecision, uint FQuality, uint FPitchAndFamily, string FontFacename);
+		private static extern bool _TextOverlay_CreateCustomFont(int VideoGrabber, int fHeight, int fWidth, int fEscapement, int fOrientation, int fWeight, bool fItalic, bool fUnderline, bool fStrikeOut, uint fCharSet, uint fOutputPrecision, uint fClipPrecision, uint fQuality, uint fPitchAndFamily, string FontFacename);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern bool _ThirdPartyFilter_AddToList(int VideoGrabber, TThirdPartyFilterList Location, string GUIDString, string OptionalDLLFilePath, string FilterName, bool Enable, bool CanSaveFilterState);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -1886,19 +1886,19 @@ namespace VidGrab
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern void _UseNearestVideoSize(int VideoGrabber, int PreferredWidth, int PreferredHeight, bool Stretch);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _VDECGetHorizontalLocked(int VideoGrabber, out int PlLocked);
+		private static extern bool _VDECGetHorizontalLocked(int VideoGrabber, out int plLocked);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _VDECGetNumberOfLines(int VideoGrabber, out int PlNumberOfLines);
+		private static extern bool _VDECGetNumberOfLines(int VideoGrabber, out int plNumberOfLines);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _VDECGetOutputEnable(int VideoGrabber, out int PlOutputEnable);
+		private static extern bool _VDECGetOutputEnable(int VideoGrabber, out int plOutputEnable);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _VDECGetVCRHorizontalLocking(int VideoGrabber, out int PlVCRHorizontalLocking);
+		private static extern bool _VDECGetVCRHorizontalLocking(int VideoGrabber, out int plVCRHorizontalLocking);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _VDECPutOutputEnable(int VideoGrabber, int LOutputEnable);
+		private static extern bool _VDECPutOutputEnable(int VideoGrabber, int lOutputEnable);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _VDECPutTVFormat(int VideoGrabber, int LAnalogVideoStandard);
+		private static extern bool _VDECPutTVFormat(int VideoGrabber, int lAnalogVideoStandard);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
-		private static extern bool _VDECPutVCRHorizontalLocking(int VideoGrabber, int LVCRHorizontalLocking);
+		private static extern bool _VDECPutVCRHorizontalLocking(int VideoGrabber, int lVCRHorizontalLocking);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]
 		private static extern int _VideoCompressorIndex(int VideoGrabber, string Value);
 		[DllImport(DLLLib, CharSet = CharSet.Unicode)]

@@ -110,11 +110,11 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _AVIDuration(int VideoGrabber, string AVIFile, out long Duration, out long FrameCount);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _AVIHeaderInfo(int VideoGrabber, string AVIFile, THeaderAttribute HeaderAttribute, ref StringBuilder Strb, int BufferSize);
+        private static extern void _AVIHeaderInfo(int VideoGrabber, string AVIFile, THeaderAttribute HeaderAttribute, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _AVIInfo(int VideoGrabber, string AVIFile, out long Duration, out long FrameCount, out int VideoWidth, out int VideoHeight, out double VideoFrameRateFps, out int AvgBitRate, out int AudioChannels, out int AudioSamplesPerSec, out int AudioBitsPerSample, out string VideoCodec, out string AudioCodec);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _AVIInfo2(int VideoGrabber, string AVIFile, TAVIInfoType AVIInfoType, ref StringBuilder Strb, int BufferSize);
+        private static extern void _AVIInfo2(int VideoGrabber, string AVIFile, TAVIInfoType AVIInfoType, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _CameraControlAuto(int VideoGrabber, TCameraControl Setting);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -148,7 +148,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern void _Display_SetLocation(int VideoGrabber, int WindowLeft, int WindowTop, int WindowWidth, int WindowHeight);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _DrawBitmapOverFrame(int VideoGrabber, int BitmapHandle, bool Stretched, int LeftLocation, int TopLocation, int BmWidth, int BmHeight, bool Transparent, bool UseTransparentColor, int TransparentColorValue, bool AlphaBlend, int AlphaBlendValue, bool ChromaKey, int ChromaKeyRGBColor, int ChromaKeyLeewayPercent);
+        private static extern bool _DrawBitmapOverFrame(int VideoGrabber, int BitmapHandle, bool Stretched, int LeftLocation, int TopLocation, int bmWidth, int bmHeight, bool Transparent, bool UseTransparentColor, int TransparentColorValue, bool AlphaBlend, int AlphaBlendValue, bool ChromaKey, int ChromaKeyRGBColor, int ChromaKeyLeewayPercent);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern void _DualDisplay_SetLocation(int VideoGrabber, int WindowLeft, int WindowTop, int WindowWidth, int WindowHeight);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -166,7 +166,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAnalogVideoStandard(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAnalogVideoStandards(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAnalogVideoStandards(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAnalogVideoStandardsCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -180,11 +180,11 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetASFFixedFrameRate(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetASFMediaServerPublishingPoint(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetASFMediaServerPublishingPoint(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetASFMediaServerRemovePublishingPointAfterDisconnect(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetASFMediaServerTemplatePublishingPoint(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetASFMediaServerTemplatePublishingPoint(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetASFNetworkMaxUsers(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -192,9 +192,9 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetASFProfile(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetASFProfileFromCustomFile(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetASFProfileFromCustomFile(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetASFProfiles(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetASFProfiles(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetASFProfilesCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -218,29 +218,29 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern TAudioChannelRenderMode _GetAudioChannelRenderMode(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAudioCodec(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAudioCodec(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAudioCompressor(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAudioCompressorName(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAudioCompressorName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAudioCompressors(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAudioCompressors(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAudioCompressorsCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAudioDevice(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAudioDeviceName(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAudioDeviceName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetAudioDeviceRendering(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAudioDevices(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAudioDevices(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAudioDevicesCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern TAudioFormat _GetAudioFormat(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAudioFormats(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAudioFormats(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAudioInput(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -250,7 +250,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetAudioInputMono(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAudioInputs(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAudioInputs(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAudioInputsCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -260,9 +260,9 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAudioRenderer(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAudioRendererName(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAudioRendererName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAudioRenderers(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetAudioRenderers(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAudioRenderersCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -282,7 +282,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetAutoFileNameMinDigits(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetAutoFilePrefix(int VideoGrabber, ref StringBuilder S, int BufferSize);
+        private static extern void _GetAutoFilePrefix(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetAutoRefreshPreview(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -312,7 +312,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetCameraControlSettings(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetCaptureFileExt(int VideoGrabber, ref StringBuilder S, int BufferSize);
+        private static extern void _GetCaptureFileExt(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetColorKey(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -452,7 +452,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetInFrameProgressEvent(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetIPCameraURL(int VideoGrabber, ref StringBuilder S, int BufferSize);
+        private static extern void _GetIPCameraURL(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetIsAnalogVideoDecoderAvailable(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -502,17 +502,17 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetJPEGQuality(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetLast_BurstFrameCapture_FileName(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetLast_BurstFrameCapture_FileName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetLast_CaptureFrameTo_FileName(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetLast_CaptureFrameTo_FileName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetLast_Clip_Played(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetLast_Clip_Played(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetLast_Recording_FileName(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetLast_Recording_FileName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetLastFrameAsHBITMAP(int VideoGrabber, int BufferIndex, bool WithOverlays, int SrcLeftLocation, int SrcTopLocation, int SrcWidth, int SrcHeight, int DestWidth, int DestHeight, int BitmapColorBitCount);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetLicenseString(int VideoGrabber, ref StringBuilder S, int BufferSize);
+        private static extern void _GetLicenseString(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetLogoDisplayed(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -540,7 +540,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetMotionDetector_GreyScale(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetMotionDetector_Grid(int VideoGrabber, ref StringBuilder S, int BufferSize);
+        private static extern void _GetMotionDetector_Grid(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetMotionDetector_GridXCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -570,9 +570,9 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetMultiplexer(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetMultiplexerName(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetMultiplexerName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetMultiplexers(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetMultiplexers(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetMultiplexersCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -598,7 +598,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetOverlayAfterTransform(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern double _GetPixelsDistance(int VideoGrabber, int X1, int Y1, int X2, int Y2);
+        private static extern double _GetPixelsDistance(int VideoGrabber, int x1, int y1, int x2, int y2);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetPlayerAudioRendering(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -608,9 +608,9 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetPlayerFastSeekSpeedRatio(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetPlayerFileName(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetPlayerFileName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetPlayerForcedCodec(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetPlayerForcedCodec(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern long _GetPlayerFrameCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -632,7 +632,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetPlayerTrackBarSynchrone(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetPlaylist(int VideoGrabber, ref StringBuilder NextVideoClip, int BufferSize);
+        private static extern void _GetPlaylist(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetPlaylistIndex(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -640,7 +640,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetPreallocCapFileEnabled(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetPreallocCapFileName(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetPreallocCapFileName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetPreallocCapFileSizeInMB(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -660,9 +660,9 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern double _GetRecordingDuration(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetRecordingFileName(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetRecordingFileName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetRecordingFourCC(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetRecordingFourCC(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetRecordingHeight(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -692,9 +692,9 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern TRecordingMethod _GetReencodingMethod(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetReencodingNewVideoClip(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetReencodingNewVideoClip(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetReencodingSourceVideoClip(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetReencodingSourceVideoClip(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern long _GetReencodingStartFrame(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -730,11 +730,11 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetSpeakerVolume(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetStoragePath(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetStoragePath(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetStoreDeviceSettingsInRegistry(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetStreamingURL(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetStreamingURL(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetSyncCommands(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -744,7 +744,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern TSyncPreview _GetSyncPreview(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetSystemTempPath(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetSystemTempPath(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetTextOverlay_Font(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -770,7 +770,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern TCardinalDirection _GetTextOverlayShadowDirection(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetTextOverlayString(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetTextOverlayString(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetTextOverlayTop(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -800,9 +800,9 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetVCRHorizontalLocking(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVersion(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetVersion(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoCodec(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoCodec(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoCompression_DataRate(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -818,9 +818,9 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoCompressor(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoCompressorName(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoCompressorName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoCompressors(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoCompressors(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoCompressorsCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -830,17 +830,17 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoDevice(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoDeviceName(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoDeviceName(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoDevices(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoDevices(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoDevicesCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoDevicesId(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoDevicesId(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoFormat(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoFormats(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoFormats(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoFormatsCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -848,9 +848,9 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetVideoFromImages_RepeatIndefinitely(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoFromImages_SourceDirectory(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetVideoFromImages_SourceDirectory(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoFromImages_TemporaryFile(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetVideoFromImages_TemporaryFile(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoHeight(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -860,7 +860,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoInput(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoInputs(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoInputs(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoInputsCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -900,25 +900,25 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _GetVideoSizeFromIndex(int VideoGrabber, int Index, out int VideoWidth, out int VideoHeight);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoSizes(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoSizes(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoSizesCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern TVideoSource _GetVideoSource(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoSource_FileOrURL(int VideoGrabber, ref StringBuilder Res, int BufferSize);
+        private static extern void _GetVideoSource_FileOrURL(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern long _GetVideoSource_FileOrURL_StartTime(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern long _GetVideoSource_FileOrURL_StopTime(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoSources(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoSources(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoSourcesCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoSubtype(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _GetVideoSubtypes(int VideoGrabber, ref StringBuilder Data, int BufferSize);
+        private static extern void _GetVideoSubtypes(int VideoGrabber, ref StringBuilder Value, int BufferSize);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _GetVideoSubtypesCount(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -976,7 +976,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _IsVMR9ImageAdjustmentAvailable(int VideoGrabber, bool MainDisplay);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _MixAudioSamples(int VideoGrabber, int PSampleBuffer, int SampleBufferSize, int SampleDataLength, TFormatType SampleFormatType, int PFormat, long SampleStartTime, long SampleStopTime);
+        private static extern bool _MixAudioSamples(int VideoGrabber, int pSampleBuffer, int SampleBufferSize, int SampleDataLength, TFormatType SampleFormatType, int pFormat, long SampleStartTime, long SampleStopTime);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _Mixer_Activation(int VideoGrabber, int Id, bool Activate);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -1072,7 +1072,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern void _RunPlayerBackwards(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _ScreenRecordingUsingCoordinates(int VideoGrabber, bool FunctionEnabled, int ScLeft, int ScTop, int ScWidth, int ScHeight);
+        private static extern bool _ScreenRecordingUsingCoordinates(int VideoGrabber, bool FunctionEnabled, int scLeft, int scTop, int scWidth, int scHeight);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _SendCameraCommand(int VideoGrabber, int Pan, int Tilt, bool Relative);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -1334,7 +1334,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern void _SetLicenseString(int VideoGrabber, string Value);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern void _SetLocation(int VideoGrabber, int LLeft, int LTop, int LWidth, int LHeight);
+        private static extern void _SetLocation(int VideoGrabber, int lLeft, int lTop, int lWidth, int lHeight);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern void _SetLogoDisplayed(int VideoGrabber, bool Value);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -1836,7 +1836,7 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _StopReencoding(int VideoGrabber);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _TextOverlay_CreateCustomFont(int VideoGrabber, int FHeight, int FWidth, int FEscapement, int FOrientation, int FWeight, bool FItalic, bool FUnderline, bool FStrikeOut, uint FCharSet, uint FOutputPrecision, uint FClipPrecision, uint FQuality, uint FPitchAndFamily, string FontFacename);
+        private static extern bool _TextOverlay_CreateCustomFont(int VideoGrabber, int fHeight, int fWidth, int fEscapement, int fOrientation, int fWeight, bool fItalic, bool fUnderline, bool fStrikeOut, uint fCharSet, uint fOutputPrecision, uint fClipPrecision, uint fQuality, uint fPitchAndFamily, string FontFacename);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern bool _ThirdPartyFilter_AddToList(int VideoGrabber, TThirdPartyFilterList Location, string GUIDString, string OptionalDLLFilePath, string FilterName, bool Enable, bool CanSaveFilterState);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
@@ -1862,19 +1862,19 @@ namespace VidGrabNoForm
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern void _UseNearestVideoSize(int VideoGrabber, int PreferredWidth, int PreferredHeight, bool Stretch);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _VDECGetHorizontalLocked(int VideoGrabber, out int PlLocked);
+        private static extern bool _VDECGetHorizontalLocked(int VideoGrabber, out int plLocked);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _VDECGetNumberOfLines(int VideoGrabber, out int PlNumberOfLines);
+        private static extern bool _VDECGetNumberOfLines(int VideoGrabber, out int plNumberOfLines);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _VDECGetOutputEnable(int VideoGrabber, out int PlOutputEnable);
+        private static extern bool _VDECGetOutputEnable(int VideoGrabber, out int plOutputEnable);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _VDECGetVCRHorizontalLocking(int VideoGrabber, out int PlVCRHorizontalLocking);
+        private static extern bool _VDECGetVCRHorizontalLocking(int VideoGrabber, out int plVCRHorizontalLocking);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _VDECPutOutputEnable(int VideoGrabber, int LOutputEnable);
+        private static extern bool _VDECPutOutputEnable(int VideoGrabber, int lOutputEnable);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _VDECPutTVFormat(int VideoGrabber, int LAnalogVideoStandard);
+        private static extern bool _VDECPutTVFormat(int VideoGrabber, int lAnalogVideoStandard);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
-        private static extern bool _VDECPutVCRHorizontalLocking(int VideoGrabber, int LVCRHorizontalLocking);
+        private static extern bool _VDECPutVCRHorizontalLocking(int VideoGrabber, int lVCRHorizontalLocking);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
         private static extern int _VideoCompressorIndex(int VideoGrabber, string Value);
         [DllImport(DLLLib, CharSet = CharSet.Unicode)]
